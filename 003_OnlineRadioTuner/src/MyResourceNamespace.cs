@@ -1,0 +1,6 @@
+internal class MyResourceNamespace
+{
+	public MyResourceNamespace()
+	{
+	}
+}

@@ -1,0 +1,46 @@
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Xml.Serialization;
+using System;
+
+namespace CyraVo.AmazonControl.com.amazon.webservices
+{
+    /// <summary>
+    /// Response body for the cart clear call. The Cart elements are collected into the array, which
+    /// stays null when there are none.
+    /// </summary>
+    [Serializable, DebuggerStepThrough, DesignerCategory("code"), XmlType(AnonymousType=true, Namespace="http://webservices.amazon.com/AWSECommerceService/2005-01-19"), GeneratedCode("System.Xml", "2.0.50727.1433")]
+    public class CartClearResponse
+    {
+        private OperationRequest operationRequestField;
+        private Cart[] cartField;
+        public OperationRequest OperationRequest
+        {
+            get
+            {
+                return this.operationRequestField;
+            }
+            set
+            {
+                this.operationRequestField = value;
+            }
+        }
+        
+        /// <summary>
+        /// Repeated Cart elements map straight onto this array, with no wrapping element.
+        /// </summary>
+        [XmlElement("Cart")]
+        public Cart[] Cart
+        {
+            get
+            {
+                return this.cartField;
+            }
+            set
+            {
+                this.cartField = value;
+            }
+        }
+    }
+}
