@@ -6,7 +6,6 @@ using System.Resources;
 using Un4seen.Bass;
 using Un4seen.Bass.AddOn.Enc;
 using Un4seen.Bass.AddOn.Tags;
-using Un4seen.Bass.AddOn.EncOgg;
 using Un4seen.Bass.Misc;
 using CyraVo.OnlineRadioTuner.Common;
 using System.Windows.Forms;
