@@ -36,6 +36,7 @@ namespace StandInServer
                 }
             }
             // Parts: each is added here with the options it reads.
+            if (options.ContainsKey("audio")) Parts.Add(new RadioPart(options));
 
             HttpListener listener = new HttpListener();
             listener.Prefixes.Add("http://127.0.0.1:" + args[0] + "/");
