@@ -31,7 +31,7 @@ namespace OnlineRadioTuner.Tests
             Port = ((IPEndPoint)probe.LocalEndpoint).Port;
             probe.Stop();
 
-            string dir = Path.GetDirectoryName(typeof(StandInServer).Assembly.Location);
+            string dir = AppDomain.CurrentDomain.BaseDirectory;
             while (!File.Exists(Path.Combine(dir, "OnlineRadioTuner.sln")))
             {
                 dir = Path.GetDirectoryName(dir);

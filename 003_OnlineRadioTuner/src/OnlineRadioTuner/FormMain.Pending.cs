@@ -1,0 +1,1 @@
+namespace OnlineRadioTuner { public sealed partial class FormMain { } }
