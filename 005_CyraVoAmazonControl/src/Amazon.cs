@@ -56,4 +56,11 @@ namespace CyraVo.AmazonControl
 			set { _Info = value; }
 		}
 	}
+
+	/// <summary>
+	/// The control's name for the same payload: AZInfoEventArgs serves both.
+	/// </summary>
+	public class InfoEventArgs : AZInfoEventArgs
+	{
+	}
 }
