@@ -31,7 +31,7 @@ namespace OnlineRadioTuner.Tests
             Port = ((IPEndPoint)probe.LocalEndpoint).Port;
             probe.Stop();
 
-            string dir = Path.GetDirectoryName(typeof(StandInServer).Assembly.Location);
+            string dir = Path.GetDirectoryName(new Uri(typeof(StandInServer).Assembly.CodeBase).LocalPath);
             while (!File.Exists(Path.Combine(dir, "OnlineRadioTuner.sln")))
             {
                 dir = Path.GetDirectoryName(dir);

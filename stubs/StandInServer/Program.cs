@@ -36,6 +36,7 @@ namespace StandInServer
                 }
             }
             // Parts: each is added here with the options it reads.
+            if (options.ContainsKey("catalogue")) Parts.Add(new AlbumArtPart(options["catalogue"]));
 
             HttpListener listener = new HttpListener();
             listener.Prefixes.Add("http://127.0.0.1:" + args[0] + "/");

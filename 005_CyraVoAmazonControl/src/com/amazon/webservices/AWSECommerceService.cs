@@ -31,7 +31,7 @@ namespace CyraVo.AmazonControl.com.amazon.webservices
         /// </summary>
         [SoapDocumentMethod("http://soap.amazon.com", Use=SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Bare)]
         [return: XmlElement("ItemSearchResponse", Namespace="http://webservices.amazon.com/AWSECommerceService/2005-01-19")]
-        public ItemSearchResponse ItemSearch([XmlElement(Namespace="http://webservices.amazon.com/AWSECommerceService/2005-01-19")] ItemSearch ItemSearch1)
+        public ItemSearchResponse ItemSearch([XmlElement("ItemSearch", Namespace="http://webservices.amazon.com/AWSECommerceService/2005-01-19")] ItemSearch ItemSearch1)
         {
             object[] results = this.Invoke("ItemSearch", new object[] { ItemSearch1 });
             return ((ItemSearchResponse)(results[0]));
