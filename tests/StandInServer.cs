@@ -31,7 +31,7 @@ namespace OnlineRadioTuner.Tests
             Port = ((IPEndPoint)probe.LocalEndpoint).Port;
             probe.Stop();
 
-            string dir = AppDomain.CurrentDomain.BaseDirectory;
+            string dir = Path.GetDirectoryName(typeof(StandInServer).Assembly.Location);
             while (!File.Exists(Path.Combine(dir, "OnlineRadioTuner.sln")))
             {
                 dir = Path.GetDirectoryName(dir);

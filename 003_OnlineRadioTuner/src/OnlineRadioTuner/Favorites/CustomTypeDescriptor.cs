@@ -30,6 +30,7 @@ namespace OnlineRadioTuner.Favorites
         private PropertyDescriptorCollection m_CustomProperties;
 
         [Browsable(false)]
+        [XmlIgnore]
         public Hashtable PropertyBehaviours
         {
             get { return m_PropertyBehaviours; }
