@@ -3,6 +3,7 @@ using System.ComponentModel;
 using System.IO;
 using System.Reflection;
 using System.Text;
+using System.Text.RegularExpressions;
 using System.Threading;
 using CyraVo;
 using CyraVo.OnlineRadioTuner.Common;
@@ -110,6 +111,12 @@ namespace OnlineRadioTuner
             Raise(CursorChangedEvent, new CursorEventArgs { Info = 1 });
             try
             {
+                if (File.Exists(url))
+                {
+                    // A playlist file from disk (dropped on the window): its first stream address.
+                    Match address = Regex.Match(File.ReadAllText(url), @"(?:https?|mms)://[^\s""'<>]+");
+                    if (address.Success) url = address.Value;
+                }
                 bool isPlayList = PlayListFactory.IsPlayList(url);
                 IPlayListIO io = PlayListFactory.CreateIO(url, ref isPlayList);
                 PlayList playlist = new PlayList();

@@ -1,5 +1,10 @@
 using System;
+using System.Globalization;
 using System.Resources;
+using System.Threading;
+using System.Windows.Forms;
+
+using OnlineRadioTuner.Properties;
 
 namespace OnlineRadioTuner
 {
@@ -9,5 +14,19 @@ namespace OnlineRadioTuner
         /// The program's localized strings (OnlineRadioTuner.WinFormStrings).
         /// </summary>
         public static ResourceManager LocRM;
+
+        [STAThread]
+        private static void Main(string[] args)
+        {
+            string language = Settings.Default.Language;
+            if (!string.IsNullOrEmpty(language) && language != "Auto")
+            {
+                Thread.CurrentThread.CurrentUICulture = new CultureInfo(language);
+            }
+            LocRM = new ResourceManager("OnlineRadioTuner.WinFormStrings", typeof(Program).Assembly);
+            Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);
+            Application.Run(new FormMain(args));
+        }
     }
 }

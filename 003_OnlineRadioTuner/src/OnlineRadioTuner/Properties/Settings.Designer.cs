@@ -60,5 +60,125 @@ namespace OnlineRadioTuner.Properties {
                 this["ProxyPassword"] = value;
             }
         }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("Auto")]
+        public string Language {
+            get {
+                return ((string)(this["Language"]));
+            }
+            set {
+                this["Language"] = value;
+            }
+        }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("80")]
+        public int Volume {
+            get {
+                return ((int)(this["Volume"]));
+            }
+            set {
+                this["Volume"] = value;
+            }
+        }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("True")]
+        public bool ShowInfoPane {
+            get {
+                return ((bool)(this["ShowInfoPane"]));
+            }
+            set {
+                this["ShowInfoPane"] = value;
+            }
+        }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("True")]
+        public bool ShowVUMeter {
+            get {
+                return ((bool)(this["ShowVUMeter"]));
+            }
+            set {
+                this["ShowVUMeter"] = value;
+            }
+        }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("2000-01-01")]
+        public System.DateTime LastProgramCheck {
+            get {
+                return ((System.DateTime)(this["LastProgramCheck"]));
+            }
+            set {
+                this["LastProgramCheck"] = value;
+            }
+        }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("2000-01-01")]
+        public System.DateTime LastPresetsCheck {
+            get {
+                return ((System.DateTime)(this["LastPresetsCheck"]));
+            }
+            set {
+                this["LastPresetsCheck"] = value;
+            }
+        }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("True")]
+        public bool EnableAlbumArt {
+            get {
+                return ((bool)(this["EnableAlbumArt"]));
+            }
+            set {
+                this["EnableAlbumArt"] = value;
+            }
+        }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("Weekly")]
+        public CyraVo.OnlineRadioTuner.Common.UpdateCheckInterval UpdateProgramInterval {
+            get {
+                return ((CyraVo.OnlineRadioTuner.Common.UpdateCheckInterval)(this["UpdateProgramInterval"]));
+            }
+            set {
+                this["UpdateProgramInterval"] = value;
+            }
+        }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("TwiceAWeek")]
+        public CyraVo.OnlineRadioTuner.Common.UpdateCheckInterval UpdatePresetsInterval {
+            get {
+                return ((CyraVo.OnlineRadioTuner.Common.UpdateCheckInterval)(this["UpdatePresetsInterval"]));
+            }
+            set {
+                this["UpdatePresetsInterval"] = value;
+            }
+        }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public System.Collections.Specialized.StringCollection HotKeys {
+            get {
+                return ((System.Collections.Specialized.StringCollection)(this["HotKeys"]));
+            }
+            set {
+                this["HotKeys"] = value;
+            }
+        }
     }
 }

@@ -1,1 +1,0 @@
-namespace OnlineRadioTuner { public sealed partial class FormMain { } }
