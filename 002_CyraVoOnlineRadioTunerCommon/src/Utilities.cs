@@ -194,7 +194,7 @@ namespace CyraVo.OnlineRadioTuner.Common
         {
             // Entries under the current user's Run key start at that user's logon only. SetValue
             // replaces an existing value of the same name, so calling again updates the path.
-            RegistryKey rk = Registry.CurrentUser.OpenSubKey(REGKEY, true);
+            RegistryKey rk = Registry.CurrentUser.CreateSubKey(REGKEY);
             rk.SetValue(Name, Path);
         }
 

@@ -60,5 +60,52 @@ namespace OnlineRadioTuner.Properties {
                 this["ProxyPassword"] = value;
             }
         }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("Weekly")]
+        public global::CyraVo.OnlineRadioTuner.Common.UpdateCheckInterval UpdateProgramInterval {
+            get {
+                return ((global::CyraVo.OnlineRadioTuner.Common.UpdateCheckInterval)(this["UpdateProgramInterval"]));
+            }
+            set {
+                this["UpdateProgramInterval"] = value;
+            }
+        }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("TwiceAWeek")]
+        public global::CyraVo.OnlineRadioTuner.Common.UpdateCheckInterval UpdatePresetsInterval {
+            get {
+                return ((global::CyraVo.OnlineRadioTuner.Common.UpdateCheckInterval)(this["UpdatePresetsInterval"]));
+            }
+            set {
+                this["UpdatePresetsInterval"] = value;
+            }
+        }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("True")]
+        public bool EnableAlbumArt {
+            get {
+                return ((bool)(this["EnableAlbumArt"]));
+            }
+            set {
+                this["EnableAlbumArt"] = value;
+            }
+        }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public global::System.Collections.Specialized.StringCollection HotKeys {
+            get {
+                return ((global::System.Collections.Specialized.StringCollection)(this["HotKeys"]));
+            }
+            set {
+                this["HotKeys"] = value;
+            }
+        }
     }
 }
