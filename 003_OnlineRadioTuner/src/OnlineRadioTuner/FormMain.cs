@@ -328,7 +328,7 @@ namespace OnlineRadioTuner
 
         private const string DONATEURL = "http://www.vendor.example/Donate.aspx";
 
-        private const string SCHEDULEFILE = @"\Schedules.xml";
+        private const string SCHEDULEFILE = FormOptions.SCHEDULEFILE;
 
         private const string LOGSOURCE = "[FormMain]";
 
@@ -1033,7 +1033,7 @@ namespace OnlineRadioTuner
 
         private void optionsToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            using (FormOptions frm = new FormOptions(hkContainer, scheduler))
+            using (FormOptions frm = new FormOptions(hkWrapper, hkContainer, scheduler))
             {
                 if (frm.ShowDialog(this) == DialogResult.OK)
                 {

@@ -63,6 +63,53 @@ namespace OnlineRadioTuner.Properties {
         
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("Weekly")]
+        public global::CyraVo.OnlineRadioTuner.Common.UpdateCheckInterval UpdateProgramInterval {
+            get {
+                return ((global::CyraVo.OnlineRadioTuner.Common.UpdateCheckInterval)(this["UpdateProgramInterval"]));
+            }
+            set {
+                this["UpdateProgramInterval"] = value;
+            }
+        }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("TwiceAWeek")]
+        public global::CyraVo.OnlineRadioTuner.Common.UpdateCheckInterval UpdatePresetsInterval {
+            get {
+                return ((global::CyraVo.OnlineRadioTuner.Common.UpdateCheckInterval)(this["UpdatePresetsInterval"]));
+            }
+            set {
+                this["UpdatePresetsInterval"] = value;
+            }
+        }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("True")]
+        public bool EnableAlbumArt {
+            get {
+                return ((bool)(this["EnableAlbumArt"]));
+            }
+            set {
+                this["EnableAlbumArt"] = value;
+            }
+        }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public global::System.Collections.Specialized.StringCollection HotKeys {
+            get {
+                return ((global::System.Collections.Specialized.StringCollection)(this["HotKeys"]));
+            }
+            set {
+                this["HotKeys"] = value;
+            }
+        }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("Auto")]
         public string Language {
             get {
@@ -130,54 +177,6 @@ namespace OnlineRadioTuner.Properties {
             }
             set {
                 this["LastPresetsCheck"] = value;
-            }
-        }
-        
-        [global::System.Configuration.UserScopedSettingAttribute()]
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("True")]
-        public bool EnableAlbumArt {
-            get {
-                return ((bool)(this["EnableAlbumArt"]));
-            }
-            set {
-                this["EnableAlbumArt"] = value;
-            }
-        }
-        
-        [global::System.Configuration.UserScopedSettingAttribute()]
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("Weekly")]
-        public CyraVo.OnlineRadioTuner.Common.UpdateCheckInterval UpdateProgramInterval {
-            get {
-                return ((CyraVo.OnlineRadioTuner.Common.UpdateCheckInterval)(this["UpdateProgramInterval"]));
-            }
-            set {
-                this["UpdateProgramInterval"] = value;
-            }
-        }
-        
-        [global::System.Configuration.UserScopedSettingAttribute()]
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("TwiceAWeek")]
-        public CyraVo.OnlineRadioTuner.Common.UpdateCheckInterval UpdatePresetsInterval {
-            get {
-                return ((CyraVo.OnlineRadioTuner.Common.UpdateCheckInterval)(this["UpdatePresetsInterval"]));
-            }
-            set {
-                this["UpdatePresetsInterval"] = value;
-            }
-        }
-        
-        [global::System.Configuration.UserScopedSettingAttribute()]
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("")]
-        public System.Collections.Specialized.StringCollection HotKeys {
-            get {
-                return ((System.Collections.Specialized.StringCollection)(this["HotKeys"]));
-            }
-            set {
-                this["HotKeys"] = value;
             }
         }
     }
