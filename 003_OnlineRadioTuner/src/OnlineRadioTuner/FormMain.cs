@@ -326,10 +326,6 @@ namespace OnlineRadioTuner
 
         private const string FEEDBACKURL = "http://www.vendor.example/Feedback.aspx";
 
-        private const string DONATEURL = "http://www.vendor.example/Donate.aspx";
-
-        private const string SCHEDULEFILE = FormOptions.SCHEDULEFILE;
-
         private const string LOGSOURCE = "[FormMain]";
 
         private Favorites.FavoritesHandler favHandler;
@@ -380,7 +376,7 @@ namespace OnlineRadioTuner
             bgRec.DoWork += new DoWorkEventHandler(bgRec_DoWork);
 
             scheduler = new RecordingWrapper();
-            scheduler.Load(Utilities.GetStoreFolder() + SCHEDULEFILE);
+            scheduler.Load(Utilities.GetStoreFolder() + FormOptions.SCHEDULEFILE);
             scheduler.ScheduleEvent += new EventHandler<ScheduleEventArgs>(scheduler_ScheduleEvent);
             bgScheduler.WorkerSupportsCancellation = true;
             bgScheduler.DoWork += new DoWorkEventHandler(bgScheduler_DoWork);
@@ -443,6 +439,17 @@ namespace OnlineRadioTuner
             CheckLanguageItem();
             RefreshFavorites();
             peakMeter.Start(50);
+            if (File.Exists(Utilities.LICENSE_FILE_USER()))
+            {
+                try
+                {
+                    Purchased = CheckKey(File.ReadAllText(Utilities.LICENSE_FILE_USER()).Trim());
+                }
+                catch (Exception ex)
+                {
+                    AddLog(LogLevel.Error, "[License]", ex.Message);
+                }
+            }
 
             bgBassWorker.RunWorkerAsync();
             bgScheduler.RunWorkerAsync();
@@ -1037,7 +1044,7 @@ namespace OnlineRadioTuner
             {
                 if (frm.ShowDialog(this) == DialogResult.OK)
                 {
-                    scheduler.Save(Utilities.GetStoreFolder() + SCHEDULEFILE);
+                    scheduler.Save(Utilities.GetStoreFolder() + FormOptions.SCHEDULEFILE);
                     albumArtToolStripMenuItem.Checked = sett.EnableAlbumArt;
                 }
             }
@@ -1162,15 +1169,29 @@ namespace OnlineRadioTuner
         {
             bool[] what = (bool[])e.Argument;
             List<UpdateInfoEventArgs> results = new List<UpdateInfoEventArgs>();
+            com.cyravo.www.ORTService svc = new com.cyravo.www.ORTService();
             if (what[0])
             {
-                UpdateInfoEventArgs info = UpdateChecker.CheckProgram(Assembly.GetExecutingAssembly().GetName().Version);
+                UpdateInfoEventArgs info = new UpdateInfoEventArgs();
+                info.UpdateType = UpdatesAvailable.Program;
+                info.LatestVersion = new Version(svc.GetLatestORTVersion());
+                info.NewAvailable = info.LatestVersion > Assembly.GetExecutingAssembly().GetName().Version;
+                info.Info = string.Format(Program.LocRM.GetString(info.NewAvailable ? "STRNEWVERSION" : "STRNONEWVERSION"), info.LatestVersion);
                 info.ShowDialog = what[2];
                 results.Add(info);
             }
             if (what[1])
             {
-                UpdateInfoEventArgs info = UpdateChecker.CheckPresets();
+                UpdateInfoEventArgs info = new UpdateInfoEventArgs();
+                info.UpdateType = UpdatesAvailable.Presets;
+                string latest = svc.GetLatestORTPresetsVersion();
+                info.NewAvailable = latest != sett.PresetsVersion;
+                if (info.NewAvailable)
+                {
+                    svc.GetPresets().Save();
+                    sett.PresetsVersion = latest;
+                }
+                info.Info = string.Format(Program.LocRM.GetString(info.NewAvailable ? "STRNEWPRESETS" : "STRNONEWPRESETS"), latest);
                 info.ShowDialog = what[2];
                 results.Add(info);
             }
@@ -1187,7 +1208,7 @@ namespace OnlineRadioTuner
             }
             foreach (UpdateInfoEventArgs info in (List<UpdateInfoEventArgs>)e.Result)
             {
-                if (info.UpdateType == UpdatesAvailable.Presets || !info.NewAvailable && info.Info == "presets")
+                if (info.UpdateType == UpdatesAvailable.Presets)
                 {
                     sett.LastPresetsCheck = DateTime.Now;
                 }
@@ -1202,6 +1223,15 @@ namespace OnlineRadioTuner
                     MessageBox.Show(this, info.Info, checkForUpdatesToolStripMenuItem.Text.Replace("&", string.Empty), MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
             }
+        }
+
+        /// <summary>
+        /// The program counts as purchased only when the licence service accepts the key.
+        /// </summary>
+        private static bool CheckKey(string key)
+        {
+            com.cyravo.license.LicenseService lic = new com.cyravo.license.LicenseService();
+            return !lic.IsKeyBlacklisted(key) && lic.InsertKey(key);
         }
 
         private void checkForUpdatesToolStripMenuItem_Click(object sender, EventArgs e)
@@ -1223,7 +1253,7 @@ namespace OnlineRadioTuner
             if (string.IsNullOrEmpty(key)) return;
             try
             {
-                Purchased = UpdateChecker.RegisterKey(key.Trim());
+                Purchased = CheckKey(key.Trim());
             }
             catch (Exception ex)
             {
@@ -1260,7 +1290,7 @@ namespace OnlineRadioTuner
 
         private void releaseNotesToolStripMenuItem_Click(object sender, EventArgs e) { OpenPage(RELEASENOTESURL + "?Version=" + Application.ProductVersion); }
 
-        private void donateToolStripMenuItem_Click(object sender, EventArgs e) { OpenPage(Purchased ? DONATEURL : PURCHASEURL); }
+        private void donateToolStripMenuItem_Click(object sender, EventArgs e) { OpenPage(PURCHASEURL); }
 
         private void aboutToolStripMenuItem_Click(object sender, EventArgs e)
         {
@@ -1306,7 +1336,7 @@ namespace OnlineRadioTuner
         private void FormMain_FormClosing(object sender, FormClosingEventArgs e)
         {
             sett.Save();
-            scheduler.Save(Utilities.GetStoreFolder() + SCHEDULEFILE);
+            scheduler.Save(Utilities.GetStoreFolder() + FormOptions.SCHEDULEFILE);
             bgScheduler.CancelAsync();
             scheduler.Dispose();
             bassRecH.Exit = true;

@@ -179,5 +179,17 @@ namespace OnlineRadioTuner.Properties {
                 this["LastPresetsCheck"] = value;
             }
         }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string PresetsVersion {
+            get {
+                return ((string)(this["PresetsVersion"]));
+            }
+            set {
+                this["PresetsVersion"] = value;
+            }
+        }
     }
 }
