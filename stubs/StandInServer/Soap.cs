@@ -21,16 +21,11 @@ namespace StandInServer
             return (XmlElement)request.SelectSingleNode("/soap:Envelope/soap:Body/*", ns);
         }
 
-        /// <summary>Answers operation with its one result value (null for none).</summary>
+        /// <summary>Answers operation with its one result, given as XML content.</summary>
         public static void Answer(HttpListenerContext context, XmlElement operation, string result)
         {
             string ns = operation.NamespaceURI, op = operation.LocalName;
-            StringBuilder body = new StringBuilder("<" + op + "Response xmlns=\"" + ns + "\">");
-            if (result != null)
-            {
-                body.Append("<" + op + "Result>" + SecurityElement.Escape(result) + "</" + op + "Result>");
-            }
-            Write(context, 200, body.Append("</" + op + "Response>").ToString());
+            Write(context, 200, "<" + op + "Response xmlns=\"" + ns + "\"><" + op + "Result>" + result + "</" + op + "Result></" + op + "Response>");
         }
 
         /// <summary>Answers with a SOAP fault, which the client raises as a SoapException.</summary>

@@ -1,10 +1,11 @@
 // Stand-in for the vendor's update web service (the "com.cyravo.www" web reference of
 // OnlineRadioTuner): answers at /WebServices/ORTService.asmx the program's latest version, the
-// presets' latest version and the presets, each read from the file given to it (options
+// presets' latest version and the presets (a presets store file, Presets.sdf), each read from the file given to it (options
 // version=PATH, presetsversion=PATH, presets=PATH) when asked.
 using System.Collections.Generic;
 using System.IO;
 using System.Net;
+using System.Security;
 using System.Xml;
 
 namespace StandInServer
@@ -42,8 +43,17 @@ namespace StandInServer
                 Soap.Fault(context, "No answer for this request");
                 return true;
             }
-            string text = File.ReadAllText(path);
-            Soap.Answer(context, operation, operation.LocalName == "GetPresets" ? text : text.Trim());
+            if (operation.LocalName == "GetPresets")
+            {
+                // The store's stations and sources become the result's content, in the service's namespace.
+                XmlDocument presets = new XmlDocument();
+                presets.Load(path);
+                Soap.Answer(context, operation, presets.DocumentElement.InnerXml);
+            }
+            else
+            {
+                Soap.Answer(context, operation, SecurityElement.Escape(File.ReadAllText(path).Trim()));
+            }
             return true;
         }
     }
