@@ -38,8 +38,8 @@ namespace StandInServer
             // Parts: each is added here with the options it reads.
             if (options.ContainsKey("audio")) Parts.Add(new RadioPart(options));
             if (options.ContainsKey("catalogue")) Parts.Add(new AlbumArtPart(options["catalogue"]));
-            Parts.Add(new UpdateService(options));
-            Parts.Add(new LicenseService());
+            Parts.Add(new UpdatePart(options));
+            Parts.Add(new LicensePart());
 
             HttpListener listener = new HttpListener();
             listener.Prefixes.Add("http://127.0.0.1:" + args[0] + "/");

@@ -107,5 +107,25 @@ namespace OnlineRadioTuner.Properties {
                 this["HotKeys"] = value;
             }
         }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.WebServiceUrl)]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://www.vendor.example/WebServices/ORTService.asmx")]
+        public string OnlineRadioTuner_com_cyravo_www_ORTService {
+            get {
+                return ((string)(this["OnlineRadioTuner_com_cyravo_www_ORTService"]));
+            }
+        }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.WebServiceUrl)]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://license.vendor.example/LicenseService.asmx")]
+        public string OnlineRadioTuner_com_cyravo_license_LicenseService {
+            get {
+                return ((string)(this["OnlineRadioTuner_com_cyravo_license_LicenseService"]));
+            }
+        }
     }
 }

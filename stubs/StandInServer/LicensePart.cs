@@ -6,7 +6,7 @@ using System.Xml;
 
 namespace StandInServer
 {
-    internal sealed class LicenseService : IPart
+    internal sealed class LicensePart : IPart
     {
         public bool Handle(HttpListenerContext context)
         {

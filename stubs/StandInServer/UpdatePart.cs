@@ -1,7 +1,7 @@
 // Stand-in for the vendor's update web service (the "com.cyravo.www" web reference of
 // OnlineRadioTuner): answers at /WebServices/ORTService.asmx the program's latest version, the
-// presets' latest version and the presets (a presets store file, Presets.sdf), each read from the file given to it (options
-// version=PATH, presetsversion=PATH, presets=PATH) when asked.
+// presets' latest version and the presets (a presets store, Presets.sdf), each read when asked from
+// the file given to it (options version=PATH, presetsversion=PATH, presets=PATH).
 using System.Collections.Generic;
 using System.IO;
 using System.Net;
@@ -10,11 +10,11 @@ using System.Xml;
 
 namespace StandInServer
 {
-    internal sealed class UpdateService : IPart
+    internal sealed class UpdatePart : IPart
     {
         private readonly Dictionary<string, string> files = new Dictionary<string, string>();
 
-        public UpdateService(Dictionary<string, string> options)
+        public UpdatePart(Dictionary<string, string> options)
         {
             Add(options, "GetLatestORTVersion", "version");
             Add(options, "GetLatestORTPresetsVersion", "presetsversion");
