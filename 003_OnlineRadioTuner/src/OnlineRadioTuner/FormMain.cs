@@ -370,6 +370,9 @@ namespace OnlineRadioTuner
             swCurrentTrack = new Stopwatch();
             favHandler = new Favorites.FavoritesHandler();
 
+            bgBassWorker = new BackgroundWorker();
+            bgRec = new BackgroundWorker();
+            bgScheduler = new BackgroundWorker();
             bassH = CreateBassHandler();
             bgBassWorker.DoWork += new DoWorkEventHandler(bgBassWorker_DoWork);
             bassRecH = CreateBassHandler();
