@@ -353,7 +353,7 @@ namespace OnlineRadioTuner
             volumeSlider.Dock = DockStyle.Right;
             volumeSlider.ValueChanged += new EventHandler(volumeSlider_ValueChanged);
             panelControls.Controls.Add(volumeSlider);
-            volumeSlider.BringToFront();
+            volumeSlider.SendToBack();
 
             toolStripAC = new ACWrapper.ToolStripAC();
             toolStripAC.LogChangedEvent += new EventHandler<CyraVo.AmazonControl.InfoEventArgs>(toolStripAC_LogChangedEvent);
