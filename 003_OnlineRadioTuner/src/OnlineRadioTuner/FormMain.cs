@@ -989,7 +989,7 @@ namespace OnlineRadioTuner
         {
             for (int i = favoritesToolStripMenuItem.DropDownItems.Count - 1; i >= 0; i--)
             {
-                if ((string)favoritesToolStripMenuItem.DropDownItems[i].Tag != "keep")
+                if (!"keep".Equals(favoritesToolStripMenuItem.DropDownItems[i].Tag))
                 {
                     favoritesToolStripMenuItem.DropDownItems.RemoveAt(i);
                 }
