@@ -256,6 +256,7 @@ namespace CyraVo.AmazonControl
         /// </summary>
         private void SelectNewImage(Bitmap NewImage)
         {
+            NewImage = Bitmap32PArgb(NewImage);
             this.DoNewImage = true;
             if (this.fadeUp)
             {
