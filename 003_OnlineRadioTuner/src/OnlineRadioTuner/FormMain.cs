@@ -806,6 +806,8 @@ namespace OnlineRadioTuner
 
         private void ShowRecording(bool recording)
         {
+            startRecordingAtNextSongchangeToolStripMenuItem.Checked &= !recording;
+            stopRecordingAtNextSongchangeToolStripMenuItem.Checked &= recording;
             if (recording)
             {
                 timerFlash.Start();
