@@ -939,10 +939,6 @@ namespace OnlineRadioTuner
         private void station_StationSelectedEvent(object sender, StationEventArgs e)
         {
             PlayUrl(e.Url);
-            if (!string.IsNullOrEmpty(e.RecProfile) && e.RecProfile != "Default" && AutoRecord)
-            {
-                StartRecording(e.RecProfile, e.TriggerDelay);
-            }
         }
 
         private void presetsToolStripMenuItem1_Click(object sender, EventArgs e)
