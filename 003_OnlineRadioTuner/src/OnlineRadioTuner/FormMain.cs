@@ -458,7 +458,7 @@ namespace OnlineRadioTuner
             bgScheduler.RunWorkerAsync();
             StartUpdateCheck(false);
 
-            string url = argList.Find(delegate(string a) { return !a.StartsWith("/"); });
+            string url = argList.Find(delegate(string a) { return !a.StartsWith("/") || File.Exists(a); });
             if (url != null)
             {
                 PlayUrl(url);
