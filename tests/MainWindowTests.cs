@@ -8,6 +8,7 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Resources;
+using System.Runtime.ExceptionServices;
 using System.Threading;
 using System.Windows.Forms;
 using System.Xml;
@@ -31,14 +32,14 @@ namespace OnlineRadioTuner.Tests
             foreach (string f in new[] { @"\Favorites.xml", @"\RecordingProfiles.xml", FormOptions.SCHEDULEFILE }) File.Delete(Utilities.GetStoreFolder() + f);
             Settings.Default.LastProgramCheck = Settings.Default.LastPresetsCheck = DateTime.Now;
             Settings.Default.HotKeys = null;
+            Settings.Default.EnableAlbumArt = false;
         }
 
-        private StandInServer Station(params string[] options)
+        private StandInServer Station()
         {
             File.WriteAllBytes(Path.Combine(dir, "a.mp3"), new byte[40000]);
             File.WriteAllText(Path.Combine(dir, "t.txt"), "Some Artist - Some Song\n");
-            List<string> o = new List<string>(options) { "audio=" + Path.Combine(dir, "a.mp3"), "titles=" + Path.Combine(dir, "t.txt") };
-            return new StandInServer(o.ToArray());
+            return new StandInServer("audio=" + Path.Combine(dir, "a.mp3"), "titles=" + Path.Combine(dir, "t.txt"));
         }
 
         private string Mp3Profile()
@@ -86,20 +87,44 @@ namespace OnlineRadioTuner.Tests
             return t;
         }
 
+        /// <summary>Posts to the test's own thread: Mono's WindowsFormsSynchronizationContext posts through one control
+        /// made on the first thread that used Windows Forms, so a later thread never gets its BackgroundWorkers' completions.</summary>
+        private sealed class ThreadContext : SynchronizationContext
+        {
+            private readonly Control marshal = new Control();
+
+            public ThreadContext() { marshal.CreateControl(); }
+
+            public override void Post(SendOrPostCallback d, object state) { marshal.BeginInvoke(d, state); }
+
+            public override SynchronizationContext CreateCopy() { return this; }
+        }
+
+        /// <summary>Runs the form on an STA thread of its own, as Program.Main does.</summary>
         private static void WithForm(string[] args, Action<FormMain> test)
         {
-            Program.LocRM = new ResourceManager("OnlineRadioTuner.WinFormStrings", typeof(FormMain).Assembly);
-            FormMain form = new FormMain(args);
-            try
+            Exception error = null;
+            Thread ui = new Thread(() =>
             {
-                form.Show();
-                test(form);
-            }
-            finally
-            {
-                form.Close();
-                form.Dispose();
-            }
+                WindowsFormsSynchronizationContext.AutoInstall = false;
+                SynchronizationContext.SetSynchronizationContext(new ThreadContext());
+                Program.LocRM = new ResourceManager("OnlineRadioTuner.WinFormStrings", typeof(FormMain).Assembly);
+                using (FormMain form = new FormMain(args))
+                {
+                    try
+                    {
+                        form.Show();
+                        test(form);
+                    }
+                    catch (Exception ex) { error = ex; }
+                    finally { form.Close(); }
+                }
+                WindowsFormsSynchronizationContext.AutoInstall = true;
+            });
+            ui.SetApartmentState(ApartmentState.STA);
+            ui.Start();
+            ui.Join();
+            if (error != null) ExceptionDispatchInfo.Capture(error).Throw();
         }
 
         [Fact]
