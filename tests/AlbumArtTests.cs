@@ -21,20 +21,25 @@ namespace OnlineRadioTuner.Tests
                 cover.Save(Path.Combine(dir, "cover.png"));
             }
             File.WriteAllText(Path.Combine(dir, "catalogue.txt"), "Other Band|http://shop.example/item/0|cover.png|Intro\nSome Artist|http://shop.example/item/1|cover.png|Intro;The Long Song (Live)\n");
+            AZSearchResultEventArgs result = null;
             using (StandInServer server = new StandInServer("catalogue=" + Path.Combine(dir, "catalogue.txt")))
-            using (UCAmazon control = new UCAmazon())
             {
                 Settings.Default["AmazonControl_com_amazon_webservices_AWSECommerceService"] = server.Url + "onca/soap?Service=AWSECommerceService";
-                AmazonHandler handler = (AmazonHandler)typeof(UCAmazon).GetField("amazH", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(control);
-                AZSearchResultEventArgs result = null;
-                ManualResetEvent done = new ManualResetEvent(false);
-                handler.ResultChangedEvent += (s, e) => { if (result == null) result = e; done.Set(); };
-                control.DoSearch(artist, track);
-                // The reply comes back through the control's thread, as in the program's window.
-                for (int i = 0; i < 400 && !done.WaitOne(50); i++) Application.DoEvents();
-                Assert.NotNull(result);
-                return result;
+                UiThread.Run(() =>
+                {
+                    using (UCAmazon control = new UCAmazon())
+                    {
+                        AmazonHandler handler = (AmazonHandler)typeof(UCAmazon).GetField("amazH", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(control);
+                        ManualResetEvent done = new ManualResetEvent(false);
+                        handler.ResultChangedEvent += (s, e) => { if (result == null) result = e; done.Set(); };
+                        control.DoSearch(artist, track);
+                        // The reply comes back through the control's thread, as in the program's window.
+                        for (int i = 0; i < 400 && !done.WaitOne(50); i++) Application.DoEvents();
+                    }
+                });
             }
+            Assert.NotNull(result);
+            return result;
         }
 
         [Fact]

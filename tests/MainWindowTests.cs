@@ -8,7 +8,6 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Resources;
-using System.Runtime.ExceptionServices;
 using System.Threading;
 using System.Windows.Forms;
 using System.Xml;
@@ -87,27 +86,11 @@ namespace OnlineRadioTuner.Tests
             return t;
         }
 
-        /// <summary>Posts to the test's own thread: Mono's WindowsFormsSynchronizationContext posts through one control
-        /// made on the first thread that used Windows Forms, so a later thread never gets its BackgroundWorkers' completions.</summary>
-        private sealed class ThreadContext : SynchronizationContext
-        {
-            private readonly Control marshal = new Control();
-
-            public ThreadContext() { marshal.CreateControl(); }
-
-            public override void Post(SendOrPostCallback d, object state) { marshal.BeginInvoke(d, state); }
-
-            public override SynchronizationContext CreateCopy() { return this; }
-        }
-
         /// <summary>Runs the form on an STA thread of its own, as Program.Main does.</summary>
         private static void WithForm(string[] args, Action<FormMain> test)
         {
-            Exception error = null;
-            Thread ui = new Thread(() =>
+            UiThread.Run(() =>
             {
-                WindowsFormsSynchronizationContext.AutoInstall = false;
-                SynchronizationContext.SetSynchronizationContext(new ThreadContext());
                 Program.LocRM = new ResourceManager("OnlineRadioTuner.WinFormStrings", typeof(FormMain).Assembly);
                 using (FormMain form = new FormMain(args))
                 {
@@ -116,15 +99,9 @@ namespace OnlineRadioTuner.Tests
                         form.Show();
                         test(form);
                     }
-                    catch (Exception ex) { error = ex; }
                     finally { form.Close(); }
                 }
-                WindowsFormsSynchronizationContext.AutoInstall = true;
             });
-            ui.SetApartmentState(ApartmentState.STA);
-            ui.Start();
-            ui.Join();
-            if (error != null) ExceptionDispatchInfo.Capture(error).Throw();
         }
 
         [Fact]
