@@ -347,7 +347,6 @@ namespace OnlineRadioTuner
             notifyIconMain.Icon = Resources.CyraVo16;
 
             volumeSlider = new CustomSlider();
-            volumeSlider.Minimum = 0;
             volumeSlider.Maximum = 100;
             volumeSlider.Width = 110;
             volumeSlider.Dock = DockStyle.Right;
@@ -361,13 +360,11 @@ namespace OnlineRadioTuner
             toolStripArt = new ToolStrip(toolStripAC);
             toolStripArt.GripStyle = ToolStripGripStyle.Hidden;
             toolStripArt.Dock = DockStyle.Right;
-            toolStripArt.AutoSize = true;
             panelInfoAndArt.Controls.Add(toolStripArt);
 
             taskbarNotifierMain = new CyraVo.TaskbarNotifier.TaskbarNotifier();
             frmLog = new FormLog();
             swElapsedTime = new Stopwatch();
-            swCurrentTrack = new Stopwatch();
             favHandler = new Favorites.FavoritesHandler();
 
             bgBassWorker = new BackgroundWorker();
@@ -580,8 +577,6 @@ namespace OnlineRadioTuner
             string title = tags.artist.Length > 0 ? tags.artist + " - " + tags.title : tags.title;
             if (title == lastTitle) return;
             lastTitle = title;
-            swCurrentTrack.Reset();
-            swCurrentTrack.Start();
             notifyIconMain.Text = title.Length > 63 ? title.Substring(0, 63) : title;
             if (title.Length > 0)
             {
