@@ -17,7 +17,6 @@ namespace Un4seen.Bass
     {
         BASS_ACTIVE_STOPPED = 0,
         BASS_ACTIVE_PLAYING = 1,
-        BASS_ACTIVE_STALLED = 2,
         BASS_ACTIVE_PAUSED = 3
     }
 
@@ -50,7 +49,6 @@ namespace Un4seen.Bass
     public sealed class BASS_CHANNELINFO
     {
         public BASSChannelType ctype;
-        public string url;
     }
 
     /// <summary>An opened internet stream: a thread reads it, splitting audio data from ICY metadata.</summary>
@@ -61,7 +59,6 @@ namespace Un4seen.Bass
         internal List<string> Http = new List<string>(), Icy = new List<string>();
         internal string Meta;
         internal volatile BASSActive State = BASSActive.BASS_ACTIVE_STOPPED;
-        internal float Volume = 1f;
         internal int Level;
         internal readonly List<SYNCPROC> MetaSyncs = new List<SYNCPROC>();
         internal readonly List<Misc.EncoderBase> Encoders = new List<Misc.EncoderBase>();
@@ -74,7 +71,6 @@ namespace Un4seen.Bass
         internal NetStream(int handle, string url, string agent)
         {
             Handle = handle;
-            Info.url = url;
             HttpWebRequest req = (HttpWebRequest)WebRequest.Create(url);
             req.UserAgent = agent;
             req.Headers["Icy-MetaData"] = "1";
@@ -251,10 +247,7 @@ namespace Un4seen.Bass
 
         public static bool BASS_ChannelSetAttribute(int handle, BASSAttribute attrib, float value)
         {
-            NetStream s = Get(handle);
-            if (s == null) return false;
-            s.Volume = value;
-            return true;
+            return Get(handle) != null;
         }
 
         /// <summary>Left level in the low word, right in the high word (0 to 32768).</summary>
@@ -297,7 +290,6 @@ namespace Un4seen.Bass.AddOn.Enc
 
 namespace Un4seen.Bass.AddOn.Tags
 {
-    /// <summary>The tags of a channel.</summary>
     public class TAG_INFO
     {
         public string title = string.Empty;
@@ -381,7 +373,7 @@ namespace Un4seen.Bass.Misc
 
     /// <summary>An encoder on a channel. No codec is here: it writes the channel's received
     /// stream data to OutputFile as it is, and an MP3 file gets an ID3v1 tag from TAGs.</summary>
-    public abstract class EncoderBase : IBaseEncoder
+    public abstract class EncoderBase
     {
         private readonly int channel;
         private FileStream file;
@@ -396,8 +388,6 @@ namespace Un4seen.Bass.Misc
         public TAG_INFO TAGs { get; set; }
 
         public abstract string DefaultOutputExtension { get; }
-
-        public bool IsActive { get { return file != null; } }
 
         public bool Start(ENCODEPROC proc, IntPtr user, bool paused)
         {
@@ -452,8 +442,6 @@ namespace Un4seen.Bass.Misc
 
         public EncoderLAME(int channel) : base(channel) { }
 
-        public int LAME_Bitrate { get; set; }
-
         public override string DefaultOutputExtension { get { return ".mp3"; } }
     }
 
@@ -463,8 +451,6 @@ namespace Un4seen.Bass.Misc
 
         public EncoderOGG(int channel) : base(channel) { }
 
-        public int OGG_Bitrate { get; set; }
-
         public override string DefaultOutputExtension { get { return ".ogg"; } }
     }
 
@@ -472,16 +458,12 @@ namespace Un4seen.Bass.Misc
     {
         public EncoderWMA(int channel) : base(channel) { }
 
-        public int WMA_Bitrate { get; set; }
-
         public override string DefaultOutputExtension { get { return ".wma"; } }
     }
 
     public class EncoderFAAC : EncoderBase
     {
         public EncoderFAAC(int channel) : base(channel) { }
-
-        public int FAAC_Bitrate { get; set; }
 
         public override string DefaultOutputExtension { get { return ".aac"; } }
     }

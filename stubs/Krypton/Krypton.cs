@@ -262,13 +262,11 @@ namespace ComponentFactory.Krypton.Toolkit
         public readonly GridStyle GridCommon = new GridStyle(), GridCustom1 = new GridStyle(), GridList = new GridStyle(), GridSheet = new GridStyle();
     }
 
-    /// <summary>Colours of one state of a ribbon element.</summary>
     public class PaletteRibbonColors
     {
         public Color BackColor1, BackColor2, BackColor3, BackColor4, BackColor5, TextColor;
     }
 
-    /// <summary>A ribbon element's colours by state.</summary>
     public class PaletteRibbonStates
     {
         public readonly PaletteRibbonColors StateCommon = new PaletteRibbonColors(), StateNormal = new PaletteRibbonColors(),
