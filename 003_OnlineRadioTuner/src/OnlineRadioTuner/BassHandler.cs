@@ -26,7 +26,6 @@ namespace OnlineRadioTuner
         public event EventHandler<TagEventArgs> TagChangedEvent;
         public event EventHandler<VUEventArgs> VUChangedEvent;
         public event EventHandler<ActiveEventArgs> ActiveChangedEvent;
-        public event EventHandler<PlayListEventArgs> PlayListChangedEvent;
         public event EventHandler<BassInfoEventArgs> InfoChangedEvent;
         public event EventHandler<StringInfoEventArgs> LogChangedEvent;
         /// <summary>Info is 1 while an address is being opened, then 0.</summary>
@@ -66,10 +65,6 @@ namespace OnlineRadioTuner
         public string Url { get { return _Url; } }
 
         public PlayList PlayList { get { return _PlayList; } }
-
-        public int PlayListIndex { get { return _PlayListIndex; } }
-
-        public TAG_INFO TagInfo { get { return _TagInfo; } }
 
         public bool IsRecording { get { return _Encoder != null; } }
 
@@ -201,7 +196,6 @@ namespace OnlineRadioTuner
             Stop();
             _PlayListIndex = index;
             _Url = _PlayList[index].FileName;
-            Raise(PlayListChangedEvent, new PlayListEventArgs { Index = index, URL = _Url });
             Bass.BASS_SetConfigString(BASSConfig.BASS_CONFIG_NET_AGENT, Properties.Settings.Default.UserAgent);
             _Stream = Bass.BASS_StreamCreateURL(_Url);
             if (_Stream == 0)

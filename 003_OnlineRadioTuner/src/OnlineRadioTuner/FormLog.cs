@@ -28,8 +28,6 @@ namespace OnlineRadioTuner
             Controls.Add(listViewLog);
         }
 
-        public ListView LogList { get { return listViewLog; } }
-
         /// <summary>
         /// Appends one entry at the end of the list and scrolls to it.
         /// </summary>

@@ -12,16 +12,15 @@ namespace OnlineRadioTuner
 
     /// <summary>
     /// LED peak meter: BandsCount bands of LEDCount LEDs each, with a peak LED that falls back while
-    /// the falloff timer runs (Start/Stop). Levels run from 0 to the top of SetRange (by default the
-    /// 0-32768 of a channel level); up to the normal range the LEDs take ColorNormal, up to the
-    /// medium range ColorMedium, above it ColorHigh.
+    /// the falloff timer runs (Start/Stop). Levels run from 0 to 32768 (a channel level); up to the
+    /// normal range the LEDs take ColorNormal, up to the medium range ColorMedium, above it ColorHigh.
     /// </summary>
     public class PeakMeterCtrl : Control
     {
         private int[] levels = new int[2];
         private int[] peaks = new int[2];
         private int ledCount = 15;
-        private int rangeNormal = 19660, rangeMedium = 26214, rangeMax = 32768;
+        private const int rangeNormal = 19660, rangeMedium = 26214, rangeMax = 32768;
         private PeakMeterStyle meterStyle = PeakMeterStyle.PMS_Horizontal;
         private Color colorNormal = Color.Green, colorMedium = Color.Yellow, colorHigh = Color.Red;
         private Color colorNormalBack = Color.DarkGreen, colorMediumBack = Color.Olive, colorHighBack = Color.Maroon;
@@ -57,17 +56,6 @@ namespace OnlineRadioTuner
         public bool ColoredGrid { get { return coloredGrid; } set { coloredGrid = value; Invalidate(); } }
         public Color GridColor { get { return gridColor; } set { gridColor = value; Invalidate(); } }
         public Color FalloffColor { get { return falloffColor; } set { falloffColor = value; Invalidate(); } }
-
-        /// <summary>
-        /// Sets the top of the normal and medium ranges and the full-scale level.
-        /// </summary>
-        public void SetRange(int normal, int medium, int max)
-        {
-            rangeNormal = normal;
-            rangeMedium = medium;
-            rangeMax = Math.Max(1, max);
-            Invalidate();
-        }
 
         /// <summary>
         /// Takes count levels from values, starting at offset, for the bands from band 0 on.

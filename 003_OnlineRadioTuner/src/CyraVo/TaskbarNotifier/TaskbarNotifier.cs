@@ -27,10 +27,6 @@ namespace CyraVo.TaskbarNotifier
             timerHide.Tick += new EventHandler(timerHide_Tick);
         }
 
-        public string TitleText { get { return titleText; } }
-
-        public string ContentText { get { return contentText; } }
-
         protected override bool ShowWithoutActivation { get { return true; } }
 
         /// <summary>

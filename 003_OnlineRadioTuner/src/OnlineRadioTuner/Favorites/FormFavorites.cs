@@ -139,12 +139,5 @@ namespace OnlineRadioTuner.Favorites
             if (_CloseOnDoubleClick)
                 Close();
         }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing)
-                fav.Dispose();
-            base.Dispose(disposing);
-        }
     }
 }

@@ -8,44 +8,18 @@ namespace OnlineRadioTuner.com.cyravo.www {
     [System.Web.Services.WebServiceBindingAttribute(Name="ORTServiceSoap", Namespace="http://www.vendor.example/")]
     public partial class ORTService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
-        private System.Threading.SendOrPostCallback GetLatestORTVersionOperationCompleted;
-        
         private System.Threading.SendOrPostCallback GetLatestORTPresetsVersionOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetPresetsOperationCompleted;
         
         public ORTService() {
             this.Url = global::OnlineRadioTuner.Properties.Settings.Default.OnlineRadioTuner_com_cyravo_www_ORTService;
         }
         
-        public event GetLatestORTVersionCompletedEventHandler GetLatestORTVersionCompleted;
-        
         public event GetLatestORTPresetsVersionCompletedEventHandler GetLatestORTPresetsVersionCompleted;
         
-        public event GetPresetsCompletedEventHandler GetPresetsCompleted;
-
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.vendor.example/GetLatestORTVersion", RequestNamespace="http://www.vendor.example/", ResponseNamespace="http://www.vendor.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public string GetLatestORTVersion() {
             object[] results = this.Invoke("GetLatestORTVersion", new object[0]);
             return ((string)(results[0]));
-        }
-        
-        public void GetLatestORTVersionAsync() {
-            this.GetLatestORTVersionAsync(null);
-        }
-        
-        public void GetLatestORTVersionAsync(object userState) {
-            if ((this.GetLatestORTVersionOperationCompleted == null)) {
-                this.GetLatestORTVersionOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetLatestORTVersionOperationCompleted);
-            }
-            this.InvokeAsync("GetLatestORTVersion", new object[0], this.GetLatestORTVersionOperationCompleted, userState);
-        }
-        
-        private void OnGetLatestORTVersionOperationCompleted(object arg) {
-            if ((this.GetLatestORTVersionCompleted != null)) {
-                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetLatestORTVersionCompleted(this, new GetLatestORTVersionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
-            }
         }
 
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.vendor.example/GetLatestORTPresetsVersion", RequestNamespace="http://www.vendor.example/", ResponseNamespace="http://www.vendor.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
@@ -55,14 +29,10 @@ namespace OnlineRadioTuner.com.cyravo.www {
         }
         
         public void GetLatestORTPresetsVersionAsync() {
-            this.GetLatestORTPresetsVersionAsync(null);
-        }
-        
-        public void GetLatestORTPresetsVersionAsync(object userState) {
             if ((this.GetLatestORTPresetsVersionOperationCompleted == null)) {
                 this.GetLatestORTPresetsVersionOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetLatestORTPresetsVersionOperationCompleted);
             }
-            this.InvokeAsync("GetLatestORTPresetsVersion", new object[0], this.GetLatestORTPresetsVersionOperationCompleted, userState);
+            this.InvokeAsync("GetLatestORTPresetsVersion", new object[0], this.GetLatestORTPresetsVersionOperationCompleted, null);
         }
         
         private void OnGetLatestORTPresetsVersionOperationCompleted(object arg) {
@@ -76,24 +46,6 @@ namespace OnlineRadioTuner.com.cyravo.www {
         public global::OnlineRadioTuner.PresetsStore GetPresets() {
             object[] results = this.Invoke("GetPresets", new object[0]);
             return ((global::OnlineRadioTuner.PresetsStore)(results[0]));
-        }
-        
-        public void GetPresetsAsync() {
-            this.GetPresetsAsync(null);
-        }
-        
-        public void GetPresetsAsync(object userState) {
-            if ((this.GetPresetsOperationCompleted == null)) {
-                this.GetPresetsOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetPresetsOperationCompleted);
-            }
-            this.InvokeAsync("GetPresets", new object[0], this.GetPresetsOperationCompleted, userState);
-        }
-        
-        private void OnGetPresetsOperationCompleted(object arg) {
-            if ((this.GetPresetsCompleted != null)) {
-                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetPresetsCompleted(this, new GetPresetsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
-            }
         }
     }
 
@@ -132,18 +84,8 @@ namespace OnlineRadioTuner.com.cyravo.www {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class GetLatestORTVersionCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         
-        private object[] results;
-        
-        internal GetLatestORTVersionCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+        internal GetLatestORTVersionCompletedEventArgs(System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public string Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[0]));
-            }
         }
     }
 
@@ -182,18 +124,8 @@ namespace OnlineRadioTuner.com.cyravo.www {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class GetPresetsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         
-        private object[] results;
-        
-        internal GetPresetsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+        internal GetPresetsCompletedEventArgs(System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public global::OnlineRadioTuner.PresetsStore Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((global::OnlineRadioTuner.PresetsStore)(this.results[0]));
-            }
         }
     }
 
