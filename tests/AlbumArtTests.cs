@@ -5,14 +5,15 @@ using System.Threading;
 using System.Windows.Forms;
 using CyraVo.AmazonControl;
 using CyraVo.AmazonControl.Properties;
+using OnlineRadioTuner.ACWrapper;
 using Xunit;
 
 namespace OnlineRadioTuner.Tests
 {
     public class AlbumArtTests
     {
-        /// <summary>UCAmazon.DoSearch against the stand-in's catalogue; returns the first result its handler raises.</summary>
-        private static AZSearchResultEventArgs Search(string artist, string track)
+        /// <summary>The stand-in's catalogue option, with a cover that is red at (3, 2).</summary>
+        private static string Catalogue()
         {
             string dir = StandInServer.NewDataFolder();
             using (Bitmap cover = new Bitmap(7, 5))
@@ -21,10 +22,21 @@ namespace OnlineRadioTuner.Tests
                 cover.Save(Path.Combine(dir, "cover.png"));
             }
             File.WriteAllText(Path.Combine(dir, "catalogue.txt"), "Other Band|http://shop.example/item/0|cover.png|Intro\nSome Artist|http://shop.example/item/1|cover.png|Intro;The Long Song (Live)\n");
+            return "catalogue=" + Path.Combine(dir, "catalogue.txt");
+        }
+
+        private static void UseService(StandInServer server)
+        {
+            Settings.Default["AmazonControl_com_amazon_webservices_AWSECommerceService"] = server.Url + "onca/soap?Service=AWSECommerceService";
+        }
+
+        /// <summary>UCAmazon.DoSearch against the stand-in's catalogue; returns the first result its handler raises.</summary>
+        private static AZSearchResultEventArgs Search(string artist, string track)
+        {
             AZSearchResultEventArgs result = null;
-            using (StandInServer server = new StandInServer("catalogue=" + Path.Combine(dir, "catalogue.txt")))
+            using (StandInServer server = new StandInServer(Catalogue()))
             {
-                Settings.Default["AmazonControl_com_amazon_webservices_AWSECommerceService"] = server.Url + "onca/soap?Service=AWSECommerceService";
+                UseService(server);
                 UiThread.Run(() =>
                 {
                     using (UCAmazon control = new UCAmazon())
@@ -57,6 +69,43 @@ namespace OnlineRadioTuner.Tests
             AZSearchResultEventArgs result = Search("Some Artist", "No Such Song");
             Assert.Equal("Not found", result.Status);
             Assert.Equal(new AmazonHandler().DefaultUrl, result.Url);
+        }
+
+        [Fact]
+        public void SearchAfterAFailedOneRunsAndTheLoopIsNotLeftBusy()
+        {
+            AZSearchResultEventArgs result = null;
+            bool busy = false;
+            UiThread.Run(() =>
+            {
+                // As the main window hosts it: the control inside its tool-strip item.
+                using (ToolStripAC strip = new ToolStripAC())
+                {
+                    strip.LogChangedEvent += (s, e) => { if (e.Info.Contains("busy")) busy = true; };
+                    AmazonHandler handler = (AmazonHandler)typeof(UCAmazon).GetField("amazH", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(strip.AmazonControl);
+                    ManualResetEvent done = new ManualResetEvent(false);
+                    handler.ResultChangedEvent += (s, e) => { result = e; done.Set(); };
+                    // Without catalogue= the server does not serve the album-art part: the call fails.
+                    using (StandInServer server = new StandInServer())
+                    {
+                        UseService(server);
+                        strip.DoSearch("Some Artist", "Intro");
+                        for (int i = 0; i < 400 && !done.WaitOne(50); i++) Application.DoEvents();
+                    }
+                    Assert.Equal("Not found", result.Status);
+                    // The worker's loop passes twice while no search is asked for.
+                    for (int i = 0; i < 60; i++) { Application.DoEvents(); Thread.Sleep(50); }
+                    done.Reset();
+                    using (StandInServer server = new StandInServer(Catalogue()))
+                    {
+                        UseService(server);
+                        strip.DoSearch("Some Artist", "Intro");
+                        for (int i = 0; i < 400 && !done.WaitOne(50); i++) Application.DoEvents();
+                    }
+                }
+            });
+            Assert.False(busy);
+            Assert.Equal("Ok", result.Status);
         }
 
         [Fact]

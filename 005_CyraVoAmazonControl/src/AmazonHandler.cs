@@ -335,6 +335,7 @@ namespace CyraVo.AmazonControl
             //Error has occured
             if (e.Error != null)
             {
+                ClearSearch();
                 AZInfoEventArgs info = new AZInfoEventArgs();
                 info.Info = e.Error.ToString();
                 OnErrorChangedEvent(info);

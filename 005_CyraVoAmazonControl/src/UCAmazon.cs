@@ -430,8 +430,17 @@ namespace CyraVo.AmazonControl
         {
             if (e.Link != null && e.Link.LinkData != null)
             {
-                Process.Start(e.Link.LinkData.ToString());
-                e.Link.Visited = true;
+                try
+                {
+                    Process.Start(e.Link.LinkData.ToString());
+                    e.Link.Visited = true;
+                }
+                catch (Exception ex)
+                {
+                    InfoEventArgs args = new InfoEventArgs();
+                    args.Info = e.Link.LinkData + ": " + ex.Message;
+                    OnErrorChangedEvent(args);
+                }
             }
         }
 
@@ -569,7 +578,16 @@ namespace CyraVo.AmazonControl
         {
             if (this.linkLabelURL.Links != null && this.linkLabelURL.Links[0].LinkData != null)
             {
-                Process.Start(this.linkLabelURL.Links[0].LinkData.ToString());
+                try
+                {
+                    Process.Start(this.linkLabelURL.Links[0].LinkData.ToString());
+                }
+                catch (Exception ex)
+                {
+                    InfoEventArgs args = new InfoEventArgs();
+                    args.Info = this.linkLabelURL.Links[0].LinkData + ": " + ex.Message;
+                    OnErrorChangedEvent(args);
+                }
             }
         }
 
