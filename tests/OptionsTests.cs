@@ -42,5 +42,22 @@ namespace OnlineRadioTuner.Tests
             Assert.Equal("127.0.0.1:3128", Settings.Default.ProxyAddress);
             Assert.Equal(new[] { "AAC profile 1" }, new EncoderHandler().GetArray());
         }
+
+        [Fact]
+        public void PropertyGridLetsGoOfADeletedProfile()
+        {
+            using (RecordingWrapper scheduler = new RecordingWrapper())
+            using (FormOptions frm = new FormOptions(new HotKeyWrapper(), new HotKeyContainer(), scheduler))
+            {
+                frm.Show();
+                TabControl tabs = (TabControl)frm.Controls[0];
+                tabs.SelectedIndex = 1;
+                ((Button)frm.Controls.Find("btnAddProfile", true)[0]).PerformClick();
+                PropertyGrid grid = (PropertyGrid)tabs.TabPages[1].Controls[0];
+                Assert.NotNull(grid.SelectedObject);
+                ((Button)frm.Controls.Find("btnDeleteProfile", true)[0]).PerformClick();
+                Assert.Null(grid.SelectedObject);
+            }
+        }
     }
 }

@@ -105,7 +105,7 @@ namespace OnlineRadioTuner
             CancelButton = btnCancel;
             Text = "Options";
             ClientSize = new Size(580, 640);
-            StartPosition = FormStartPosition.CenterParent;
+            StartPosition = FormStartPosition.CenterScreen;
             MinimizeBox = MaximizeBox = ShowInTaskbar = false;
         }
 
@@ -171,6 +171,7 @@ namespace OnlineRadioTuner
             if (lstProfiles.SelectedIndex < 0)
                 return;
             encHandler.Profiles.RemoveAt(lstProfiles.SelectedIndex);
+            propertyGridProfile.SelectedObject = null;
             FillProfiles(-1);
         }
 

@@ -23,7 +23,7 @@ namespace OnlineRadioTuner
         {
             Text = "Presets";
             ClientSize = new Size(420, 400);
-            StartPosition = FormStartPosition.CenterParent;
+            StartPosition = FormStartPosition.CenterScreen;
             listPresets.Name = "listPresets";
             listPresets.View = View.Details;
             listPresets.FullRowSelect = true;

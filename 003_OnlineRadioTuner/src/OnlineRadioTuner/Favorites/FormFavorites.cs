@@ -25,7 +25,7 @@ namespace OnlineRadioTuner.Favorites
         {
             Text = "Favorites";
             ClientSize = new Size(600, 400);
-            StartPosition = FormStartPosition.CenterParent;
+            StartPosition = FormStartPosition.CenterScreen;
             listFavorites.Name = "listFavorites";
             listFavorites.View = View.Details;
             listFavorites.FullRowSelect = true;
@@ -113,6 +113,7 @@ namespace OnlineRadioTuner.Favorites
                 return;
             fav.SetQuickFavoriteID(Selected, comboQuick.SelectedIndex == 0 ? -1 : comboQuick.SelectedIndex);
             Changed();
+            propertyGrid.Refresh();
         }
 
         private void btnDelete_Click(object sender, EventArgs e)
