@@ -1,3 +1,4 @@
+using System;
 using System.Drawing;
 using System.IO;
 using System.Reflection;
@@ -30,6 +31,17 @@ namespace OnlineRadioTuner.Tests
             Settings.Default["AmazonControl_com_amazon_webservices_AWSECommerceService"] = server.Url + "onca/soap?Service=AWSECommerceService";
         }
 
+        private static AmazonHandler HandlerOf(UCAmazon control)
+        {
+            return (AmazonHandler)typeof(UCAmazon).GetField("amazH", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(control);
+        }
+
+        /// <summary>The reply comes back through the control's thread, as in the program's window.</summary>
+        private static void Pump(WaitHandle done)
+        {
+            for (int i = 0; i < 400 && !done.WaitOne(50); i++) Application.DoEvents();
+        }
+
         /// <summary>UCAmazon.DoSearch against the stand-in's catalogue; returns the first result its handler raises.</summary>
         private static AZSearchResultEventArgs Search(string artist, string track)
         {
@@ -41,12 +53,10 @@ namespace OnlineRadioTuner.Tests
                 {
                     using (UCAmazon control = new UCAmazon())
                     {
-                        AmazonHandler handler = (AmazonHandler)typeof(UCAmazon).GetField("amazH", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(control);
                         ManualResetEvent done = new ManualResetEvent(false);
-                        handler.ResultChangedEvent += (s, e) => { if (result == null) result = e; done.Set(); };
+                        HandlerOf(control).ResultChangedEvent += (s, e) => { if (result == null) result = e; done.Set(); };
                         control.DoSearch(artist, track);
-                        // The reply comes back through the control's thread, as in the program's window.
-                        for (int i = 0; i < 400 && !done.WaitOne(50); i++) Application.DoEvents();
+                        Pump(done);
                     }
                 });
             }
@@ -82,26 +92,24 @@ namespace OnlineRadioTuner.Tests
                 using (ToolStripAC strip = new ToolStripAC())
                 {
                     strip.LogChangedEvent += (s, e) => { if (e.Info.Contains("busy")) busy = true; };
-                    AmazonHandler handler = (AmazonHandler)typeof(UCAmazon).GetField("amazH", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(strip.AmazonControl);
                     ManualResetEvent done = new ManualResetEvent(false);
-                    handler.ResultChangedEvent += (s, e) => { result = e; done.Set(); };
-                    // Without catalogue= the server does not serve the album-art part: the call fails.
-                    using (StandInServer server = new StandInServer())
+                    HandlerOf(strip.AmazonControl).ResultChangedEvent += (s, e) => { result = e; done.Set(); };
+                    Action<string[]> search = options =>
                     {
-                        UseService(server);
-                        strip.DoSearch("Some Artist", "Intro");
-                        for (int i = 0; i < 400 && !done.WaitOne(50); i++) Application.DoEvents();
-                    }
+                        using (StandInServer server = new StandInServer(options))
+                        {
+                            UseService(server);
+                            done.Reset();
+                            strip.DoSearch("Some Artist", "Intro");
+                            Pump(done);
+                        }
+                    };
+                    // Without catalogue= the server does not serve the album-art part: the call fails.
+                    search(new string[0]);
                     Assert.Equal("Not found", result.Status);
                     // The worker's loop passes twice while no search is asked for.
                     for (int i = 0; i < 60; i++) { Application.DoEvents(); Thread.Sleep(50); }
-                    done.Reset();
-                    using (StandInServer server = new StandInServer(Catalogue()))
-                    {
-                        UseService(server);
-                        strip.DoSearch("Some Artist", "Intro");
-                        for (int i = 0; i < 400 && !done.WaitOne(50); i++) Application.DoEvents();
-                    }
+                    search(new[] { Catalogue() });
                 }
             });
             Assert.False(busy);
