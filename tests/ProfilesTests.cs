@@ -59,6 +59,13 @@ namespace OnlineRadioTuner.Tests
             Assert.Same(handler.GetByName("b"), handler.GetDefaultProfile());
         }
 
+        [Fact]
+        public void AProfileStartsPausesAndStopsNoEncoderOfItsOwn()
+        {
+            MyLAMEEncoder mp3 = new MyLAMEEncoder("mp3");
+            Assert.Equal(new[] { false, false, false }, new[] { mp3.Start(null, 0), mp3.Pause(true), mp3.Stop() });
+        }
+
         private enum Quality
         {
             [Description("Very good")]

@@ -290,20 +290,23 @@ namespace CyraVo
 			set {this._OutputFile = value;}
 		}
 
+		/// <summary>
+		/// A profile runs no encoder of its own (see Start below), so there is nothing to pause
+		/// or stop, and these return false.
+		/// </summary>
 		public bool Pause(bool paused)
 		{
-			// Each of these three methods calls itself with the same arguments.
-			return Pause(paused);
+			return false;
 		}
 
 		public bool Start(ENCODEPROC proc, int user)
 		{
-			return Start(proc, user);
+			return Start(proc, new IntPtr(user), false);
 		}
 
 		public bool Stop()
 		{
-			return Stop();
+			return false;
 		}
 
 
