@@ -17,6 +17,7 @@ namespace OnlineRadioTuner.Tests
             play.KeyCode = Keys.P;
             play.Ctrl = true;
             play.Shift = true;
+            play.WindowsKey = true;
             play.Enabled = true;
             Hotkey mute = new Hotkey(saved, "Mute");
             mute.KeyCode = Keys.F7;
@@ -27,9 +28,15 @@ namespace OnlineRadioTuner.Tests
             HotKeyContainer loaded = new HotKeyContainer();
             wrapper.LoadHotkeys(lines, ref loaded);
             Hotkey h = (Hotkey)loaded.Components["Play"];
-            Assert.Equal(new object[] { Keys.P, false, true, true, true }, new object[] { h.KeyCode, h.Alt, h.Ctrl, h.Shift, h.Enabled });
+            Assert.Equal(new object[] { Keys.P, false, true, true, true, true }, new object[] { h.KeyCode, h.Alt, h.Ctrl, h.Shift, h.WindowsKey, h.Enabled });
             h = (Hotkey)loaded.Components["Mute"];
-            Assert.Equal(new object[] { Keys.F7, true, false, false, false }, new object[] { h.KeyCode, h.Alt, h.Ctrl, h.Shift, h.Enabled });
+            Assert.Equal(new object[] { Keys.F7, true, false, false, false, false }, new object[] { h.KeyCode, h.Alt, h.Ctrl, h.Shift, h.WindowsKey, h.Enabled });
+
+            // The options' hotkey box shows each command's own modifiers, whatever it showed before.
+            HotkeyControl box = new HotkeyControl();
+            wrapper.SetHotkeyControl(ref box, "Play", ref loaded);
+            wrapper.SetHotkeyControl(ref box, "Mute", ref loaded);
+            Assert.Equal(new object[] { Keys.F7, Keys.Alt }, new object[] { box.Hotkey, box.HotkeyModifiers });
             loaded.ClearKeys();
         }
 

@@ -213,7 +213,7 @@ namespace OnlineRadioTuner.Favorites
         string _SourceURL;
         string _DisplayName;
         /// <summary>
-        /// Stays 0 until OK is clicked; only buttonOK_Click reads the star control.
+        /// Shown in the star control at load; buttonOK_Click reads it back from there.
         /// </summary>
         int _Rating = 0;
 
@@ -235,10 +235,11 @@ namespace OnlineRadioTuner.Favorites
         protected override void OnLoad(EventArgs e)
         {
             base.OnLoad(e);
-            // Set DisplayName and SourceURL before the form loads; later changes do not reach the
-            // text boxes.
+            // Set DisplayName, SourceURL and Rating before the form loads; later changes do not
+            // reach the text boxes and the stars.
             this.textBoxDisplayName.Text = DisplayName;
             this.textBoxURL.Text = SourceURL;
+            m_starRatingControl.SelectedStar = Rating;
             m_starRatingControl.OnStarChanged += new StarChangedEventHandler(m_starRatingControl_OnStarChanged);
         }
 

@@ -82,7 +82,7 @@ namespace OnlineRadioTuner.Hotkeys
             foreach (string line in HotKeysColl)
             {
                 // Fields are read by position in the order GetHotKeysForSave writes them. A line
-                // with fewer than six fields throws IndexOutOfRangeException, and a non-boolean
+                // with fewer than seven fields throws IndexOutOfRangeException, and a non-boolean
                 // flag throws FormatException.
                 string[] parts = line.Split('|');
 
@@ -97,6 +97,7 @@ namespace OnlineRadioTuner.Hotkeys
                 h.Alt = Convert.ToBoolean(parts[3]);
                 h.Ctrl = Convert.ToBoolean(parts[4]);
                 h.Shift = Convert.ToBoolean(parts[5]);
+                h.WindowsKey = Convert.ToBoolean(parts[6]);
                 h.HotkeyPressed += new EventHandler(h_HotkeyPressed);
 
             }
@@ -115,22 +116,19 @@ namespace OnlineRadioTuner.Hotkeys
             hk = (ManagedWinapi.Hotkey)sender;
             try
             {
-                // Enum.Parse is case-sensitive and throws for a name outside Commands. The empty
-                // catch drops such presses, and it also swallows any exception thrown by a
-                // CommandEvent listener.
+                // Enum.Parse is case-sensitive and throws for a name outside Commands. The catch
+                // drops such presses; an exception thrown by a CommandEvent listener is not caught.
                 arg.Command = (CommandEventArgs.Commands)Enum.Parse(typeof(CommandEventArgs.Commands), hk.Site.Name);
-                OnCommandEvent(arg);
-
             }
-            catch { }
+            catch (ArgumentException) { return; }
+            OnCommandEvent(arg);
 
 
         }
 
         /// <summary>
         /// Shows the hotkey stored under cmdName in hkControl, or clears the control when none
-        /// exists. Modifiers are OR-ed onto whatever the control already holds; they are not
-        /// replaced.
+        /// exists. The control's modifiers are replaced by the hotkey's.
         /// </summary>
         public void SetHotkeyControl(ref HotkeyControl hkControl, string cmdName, ref HotKeyContainer hkContainer)
         {
@@ -143,6 +141,7 @@ namespace OnlineRadioTuner.Hotkeys
             {
                 hkControl.Hotkey = h.KeyCode;
                 // set the modifiers of the hotkey ctrl
+                hkControl.HotkeyModifiers = System.Windows.Forms.Keys.None;
                 if (h.Alt == true)
                     hkControl.HotkeyModifiers = hkControl.HotkeyModifiers | (System.Windows.Forms.Keys.Alt);
                 if (h.Ctrl == true)
