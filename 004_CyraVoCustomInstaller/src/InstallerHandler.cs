@@ -114,13 +114,15 @@ namespace CyraVo.CustomInstaller
             string installDir = RuntimeEnvironment.GetRuntimeDirectory();
             string ngenPath = Path.Combine(installDir, "ngen.exe");
 
-            Process p = new Process();
-            p.StartInfo.FileName = ngenPath;
+            using (Process p = new Process())
+            {
+                p.StartInfo.FileName = ngenPath;
 
-            string targetassemblypath = Context.Parameters["assemblypath"];
-            p.StartInfo.Arguments = "install \"" + targetassemblypath + "\"";
-            p.Start();
-            p.WaitForExit();
+                string targetassemblypath = Context.Parameters["assemblypath"];
+                p.StartInfo.Arguments = "install \"" + targetassemblypath + "\"";
+                p.Start();
+                p.WaitForExit();
+            }
             // NNGEN - End
 
             base.Install(stateSaver);
@@ -203,7 +205,10 @@ namespace CyraVo.CustomInstaller
                     base.Dispose(disposing);
                 }
             }
-            base.Dispose(disposing);
+            else
+            {
+                base.Dispose(disposing);
+            }
         }
 
         private void InitializeComponent()
