@@ -80,6 +80,7 @@ namespace CyraVo.OnlineRadioTuner.Common
             // The value is read from the machine-wide environment key, so it describes the
             // installed system rather than the bitness of this process.
             string OsVer = (string)key.GetValue("PROCESSOR_ARCHITECTURE");
+            key.Close();
             // Only the exact, case-sensitive string "x86" gives false; any other value, such as
             // "AMD64", counts as 64-bit.
             if (OsVer.Equals("x86"))
@@ -196,6 +197,7 @@ namespace CyraVo.OnlineRadioTuner.Common
             // replaces an existing value of the same name, so calling again updates the path.
             RegistryKey rk = Registry.CurrentUser.CreateSubKey(REGKEY);
             rk.SetValue(Name, Path);
+            rk.Close();
         }
 
         /// <summary>
@@ -207,6 +209,7 @@ namespace CyraVo.OnlineRadioTuner.Common
             // With throwOnMissingValue set to false, removing a name that is not registered does
             // nothing instead of throwing.
             rk.DeleteValue(Name, false);
+            rk.Close();
         }
 
         /// <summary>
