@@ -1,10 +1,14 @@
 using System;
 using System.Collections.Concurrent;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
 using System.Text;
 using System.Threading;
+using System.Threading.Tasks;
 using CyraVo;
 using CyraVo.OnlineRadioTuner.Common;
 using OnlineRadioTuner.Playlists;
@@ -63,6 +67,56 @@ namespace OnlineRadioTuner.Tests
                 string stream = null;
                 Assert.False(new PlayListGeneric().Load(new PlayList(), server.Url + "stream", ref stream));
                 Assert.Equal(server.Url + "stream", stream);
+            }
+        }
+
+        [Fact]
+        public async Task PlayListGenericFollowsRedirectsAndNamesEachPlsM3uAndAsxEntry()
+        {
+            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            string url = "http://127.0.0.1:" + ((IPEndPoint)probe.LocalEndpoint).Port + "/";
+            probe.Stop();
+            Dictionary<string, string> bodies = new Dictionary<string, string>
+            {
+                { "/a.pls", "[playlist]\nFile1=http://h/One\nTitle1=One\nLength1=-1\nFile2=http://h/Two\nTitle2=Two\nLength2=-1\n" },
+                { "/b.m3u", "#EXTM3U\n\n# two stations\n#EXTINF:180.5,One\nhttp://h/One\n\n#EXTINF:-1,Two\nhttp://h/Two\n" },
+                { "/c.asx", "[Reference]\r\nRef1=http://h/One\r\nRef2=http://h/Two\r\n" },
+                { "/see", "/a.pls" }, { "/temp", url + "b.m3u" },
+            };
+            using (HttpListener listener = new HttpListener())
+            {
+                listener.Prefixes.Add(url);
+                listener.Start();
+                new Thread(() =>
+                {
+                    try
+                    {
+                        while (true)
+                        {
+                            HttpListenerContext c = listener.GetContext();
+                            string path = c.Request.Url.AbsolutePath;
+                            c.Response.ContentType = path.EndsWith("pls") ? "audio/x-scpls" : path.EndsWith("m3u") ? "audio/x-mpegurl" : path.EndsWith("asx") ? "video/x-ms-asf" : "text/html";
+                            if (!path.Contains("."))
+                            {
+                                c.Response.StatusCode = path == "/see" ? 303 : 307;
+                                c.Response.RedirectLocation = bodies[path];
+                            }
+                            c.Response.Close(Encoding.UTF8.GetBytes(bodies[path]), false);
+                        }
+                    }
+                    catch (Exception) { }
+                }) { IsBackground = true }.Start();
+                // Three loads through the same redirect: each must let its first connection go.
+                foreach (string name in new[] { "a.pls", "b.m3u", "c.asx", "see", "see", "see", "temp" })
+                {
+                    PlayList playlist = new PlayList();
+                    string direct = null;
+                    Task<bool> load = Task.Run(() => new PlayListGeneric().Load(playlist, url + name, ref direct));
+                    Assert.Same(load, await Task.WhenAny(load, Task.Delay(10000)));
+                    Assert.True(await load, name);
+                    Assert.Equal(new[] { "One http://h/One", "Two http://h/Two" }, playlist.Select(i => i.Name + " " + i.FileName));
+                }
             }
         }
 

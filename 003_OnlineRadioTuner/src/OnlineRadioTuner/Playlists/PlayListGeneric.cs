@@ -51,7 +51,8 @@ namespace OnlineRadioTuner.Playlists
 
                 if (hRespCode == HttpStatusCode.Found ||
                     hRespCode == HttpStatusCode.MovedPermanently ||
-                    hRespCode == HttpStatusCode.MovedPermanently)
+                    hRespCode == HttpStatusCode.SeeOther ||
+                    hRespCode == HttpStatusCode.TemporaryRedirect)
                 {
                     if (hResp.Headers["Location"].ToString().ToLower().IndexOf("http") >= 0)
                     {
@@ -61,7 +62,7 @@ namespace OnlineRadioTuner.Playlists
                     else
                     {
                         // relative path, so we need to bolt on the hostname of the original URL
-                        String hNewUrl = "http://" + hResp.ResponseUri.Host + "/" + hResp.Headers["Location"].ToString();
+                        String hNewUrl = new Uri(hResp.ResponseUri, hResp.Headers["Location"].ToString()).AbsoluteUri;
                         hReq = WebRequest.Create(new Uri(hNewUrl)) as HttpWebRequest;
                     }
 
@@ -72,6 +73,7 @@ namespace OnlineRadioTuner.Playlists
 
                     // The follow-up request keeps the framework defaults, so it sends no
                     // configured user agent.
+                    hResp.Close();
                     hResp = hReq.GetResponse() as HttpWebResponse;
                 }
             }
@@ -94,6 +96,7 @@ namespace OnlineRadioTuner.Playlists
                         bytesRead = EntityStream.Read(buffer, 0, buffer.Length);
                     }
                     while (bytesRead != 0);
+                    webEx.Response.Close();
                 }
 
                 // The status is found by searching the exception message for "407" or "400", so
@@ -229,9 +232,9 @@ namespace OnlineRadioTuner.Playlists
                         System.Collections.Generic.IEnumerable<HtmlAgilityPack.HtmlNode> node2 = node.SelectNodes("ref");
                         if (node2 == null)
                         {
-                            // The fallback "//ref" path searches the whole document, so it gathers
-                            // every ref element in the file, not only this entry's.
-                            node2 = node.SelectNodes("//ref");
+                            // The fallback ".//ref" path gathers the ref elements nested deeper
+                            // in this entry.
+                            node2 = node.SelectNodes(".//ref");
                         }
                         if (node2 != null)
                         {
@@ -277,8 +280,9 @@ namespace OnlineRadioTuner.Playlists
 
         /// <summary>
         /// Both key=value lines and bare lines starting with "http" are accepted. Each file, ref or
-        /// http value is added at once, named with the latest title. Example: "File1=a",
-        /// "Title1=A", "File2=b" gives items ("", "a") and ("A", "b").
+        /// http value is added at the next one or at the end, named with the title after it or
+        /// else its file name. Example: "File1=a", "Title1=A", "File2=b" gives items ("A", "a")
+        /// and ("b", "b").
         /// </summary>
         private PlayList ParsePLSInfo(ref PlayList playlist, Stream stream, ref string fileName)
         {
@@ -338,12 +342,12 @@ namespace OnlineRadioTuner.Playlists
                             // a query string does not split the address.
                             if (key.StartsWith("http"))
                             {
-                                val = key;
+                                val = trimmedLine;
                             }
 
-                            if (val.Length != 0)
+                            if (fileName.Length != 0)
                             {
-                                PlayListItem newItem = new PlayListItem(songName, val);
+                                PlayListItem newItem = new PlayListItem(songName, fileName);
                                 playlist.Add(newItem);
 
                                 fileName = "";
@@ -359,9 +363,7 @@ namespace OnlineRadioTuner.Playlists
                         }
                         else if (songName == "")
                         {
-                            // After an entry is added, its file name becomes the default name for
-                            // the next entry. So "File1=a", "File2=b" names the second item "a"
-                            // unless a Title line comes between them.
+                            // An entry without a Title line is named by its file name.
                             songName = Path.GetFileName(fileName);
                         }
 
@@ -380,6 +382,7 @@ namespace OnlineRadioTuner.Playlists
                 if (fileName.Length > 0)
                 {
                     PlayListItem newItem = new PlayListItem(songName, fileName);
+                    playlist.Add(newItem);
                 }
             }
 
@@ -516,9 +519,9 @@ namespace OnlineRadioTuner.Playlists
                                     continue;
                                 }
 
-                                if (val.Length != 0)
+                                if (strFilename.Length != 0)
                                 {
-                                    PlayListItem newItem = new PlayListItem(songName, val);
+                                    PlayListItem newItem = new PlayListItem(songName, strFilename);
                                     playlist.Add(newItem);
 
                                     strFilename = "";
@@ -552,6 +555,7 @@ namespace OnlineRadioTuner.Playlists
                     if (strFilename.Length > 0)
                     {
                         PlayListItem newItem = new PlayListItem(songName, strFilename);
+                        playlist.Add(newItem);
                     }
                 }
             }
@@ -620,9 +624,9 @@ namespace OnlineRadioTuner.Playlists
                             ++nPos2;
                             String strTitleOfSong = trimmedLine.Substring(nPos2);
 
-                            // A duration that is not a whole number, such as "180.5", throws
-                            // FormatException.
-                            int tTimeOfSong = int.Parse(strTimeOfSong, System.Globalization.CultureInfo.InvariantCulture);
+                            // A duration that is not a whole number, such as "180.5", is cut to
+                            // whole seconds.
+                            int tTimeOfSong = (int)double.Parse(strTimeOfSong, System.Globalization.CultureInfo.InvariantCulture);
                             szLine = reader.ReadLine();
                             if (AddItem(playlist, strTitleOfSong, tTimeOfSong, szLine))
                             {
@@ -631,8 +635,12 @@ namespace OnlineRadioTuner.Playlists
                             }
                             break;
                         }
-                        // Reading stops at the first empty line or at end of stream, because
-                        // AddItem returns false for it. Lines after a blank line are never read.
+                        // Empty lines and other comment lines are skipped.
+                        if (trimmedLine.Length == 0 || trimmedLine.StartsWith("#"))
+                        {
+                            szLine = reader.ReadLine();
+                            continue;
+                        }
                         if (AddItem(playlist, "", 0, trimmedLine))
                         {
                             szLine = reader.ReadLine();
