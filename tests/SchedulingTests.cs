@@ -1,8 +1,12 @@
 using System;
+using System.Collections;
 using System.Collections.Generic;
+using System.Drawing;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
+using CyraVo.MonthCalendarPlus;
 using CyraVo.Scheduling;
 using Xunit;
 
@@ -83,6 +87,73 @@ namespace OnlineRadioTuner.Tests
             Assert.Equal(new[] { "Start", "Stop" }, events.Select(e => e.Type.ToString()));
             Assert.Equal(p.URL, events[0].URL);
             Assert.Equal(p.Identifier, events[1].Identifier);
+        }
+
+        static RecurrencePattern Running()
+        {
+            DateTime now = DateTime.Now;
+            return new RecurrencePattern { Identifier = Guid.NewGuid(), URL = "http://127.0.0.1/s", RecordingProfile = "mp3", StartDate = now.Date,
+                StartTime = now.TimeOfDay.Add(TimeSpan.FromSeconds(-1)), EndTime = now.TimeOfDay.Add(TimeSpan.FromSeconds(60)), UseEndTime = true };
+        }
+
+        static void Tick(RecordingWrapper wrapper)
+        {
+            typeof(RecordingWrapper).GetMethod("timer_Elapsed", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(wrapper, new object[] { null, null });
+        }
+
+        [Fact]
+        public void ATickThatTheListChangesUnderOrThatOverlapsStartsEachPatternOnce()
+        {
+            RecurrencePattern a = Running(), b = Running(), c = Running();
+            List<Guid> started = new List<Guid>();
+            using (RecordingWrapper wrapper = new RecordingWrapper())
+            {
+                Thread overlapping = null;
+                wrapper.ScheduleEvent += (s, e) =>
+                {
+                    lock (started) started.Add(e.Identifier);
+                    if (overlapping != null) return;
+                    // While the first Start is handled, the user adds a schedule and the next tick comes.
+                    wrapper.PatternList.Add(c);
+                    overlapping = new Thread(() => Tick(wrapper));
+                    overlapping.Start();
+                    overlapping.Join(500);
+                };
+                wrapper.PatternList.Add(a);
+                wrapper.PatternList.Add(b);
+                Tick(wrapper);
+                overlapping.Join();
+            }
+            Assert.Equal(new[] { a.Identifier, b.Identifier, c.Identifier }, started);
+        }
+
+        [Fact]
+        public void AStartedScheduleRemovedOrDroppedByCancelStopsAndCanBeAddedAgain()
+        {
+            RecurrencePattern p = Running();
+            List<ScheduleEventArgs> events = new List<ScheduleEventArgs>();
+            using (RecordingWrapper wrapper = new RecordingWrapper())
+            {
+                wrapper.ScheduleEvent += (s, e) => events.Add(e);
+                wrapper.PatternList.Add(p);
+                Tick(wrapper);
+                wrapper.RemoveSchedule(p.Identifier);
+                wrapper.AddSchedule(p);
+                // Cancel on the Options dialog puts back the list it was opened with.
+                wrapper.PatternList = new ArrayList();
+            }
+            Assert.Equal(new[] { "Start", "Stop", "Stop" }, events.Select(e => e.Type.ToString()));
+            Assert.Equal(p.Identifier, events[2].Identifier);
+        }
+
+        [Fact]
+        public void CalendarSizeSetAfterConstructionShowsThatManyMonths()
+        {
+            using (MonthCalendarPlus calendar = new MonthCalendarPlus())
+            {
+                calendar.CalendarSize = new Size(3, 1);
+                Assert.Equal(3, calendar.Controls.OfType<MonthCalendarPlusBase>().Count());
+            }
         }
 
         [Fact]

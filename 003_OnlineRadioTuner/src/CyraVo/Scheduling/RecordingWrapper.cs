@@ -17,7 +17,11 @@ namespace CyraVo.Scheduling {
         ArrayList _PatternList;
         public ArrayList PatternList {
             get { return _PatternList; }
-            set { _PatternList = value; }
+            set {
+                foreach (RecurrencePattern patt in _PatternList.ToArray())
+                    if (value.Contains(patt) == false) RemoveSchedule(patt.Identifier);
+                _PatternList = value;
+            }
         }
 
         Timer timer;
@@ -46,7 +50,9 @@ namespace CyraVo.Scheduling {
         /// handlers run there too.
         /// </summary>
         void timer_Elapsed(object sender, ElapsedEventArgs e) {
-            foreach (RecurrencePattern patt in this._PatternList) {
+            // Overlapping ticks run one at a time, over a copy of the list that the UI may change.
+            lock (Schedules)
+            foreach (RecurrencePattern patt in this._PatternList.ToArray()) {
                 if (patt.IsDateTimeInRecurrence(DateTime.Now) == true) {
                     if (IsTriggered(patt.Identifier) == false) {
                         ScheduleEventArgs ev = new ScheduleEventArgs();
@@ -91,13 +97,29 @@ namespace CyraVo.Scheduling {
         /// marked.
         /// </summary>
         public void AddSchedule(RecurrencePattern patt) {
-            this._PatternList.Add(patt);
-            Schedules.Add(patt.Identifier, 1);
+            lock (Schedules) {
+                this._PatternList.Add(patt);
+                Schedules.Add(patt.Identifier, 1);
+            }
         }
+        /// <summary>
+        /// A started pattern is unmarked and its Stop is raised.
+        /// </summary>
         public void RemoveSchedule(Guid Identifier) {
+            lock (Schedules)
             for (int i = 0; i < _PatternList.Count; i++) {
-                if (((RecurrencePattern)_PatternList[i]).Identifier == Identifier) {
+                RecurrencePattern patt = (RecurrencePattern)_PatternList[i];
+                if (patt.Identifier == Identifier) {
                     _PatternList.RemoveAt(i);
+                    if (IsTriggered(Identifier) == true) {
+                        ScheduleEventArgs ev = new ScheduleEventArgs();
+                        ev.Type = ScheduleEventArgs.ScheduleType.Stop;
+                        ev.URL = patt.URL;
+                        ev.RecordingProfile = patt.RecordingProfile;
+                        ev.Identifier = patt.Identifier;
+                        this.OnScheduleEvent(ev);
+                        Schedules.Remove(Identifier);
+                    }
                 }
             }
         }
