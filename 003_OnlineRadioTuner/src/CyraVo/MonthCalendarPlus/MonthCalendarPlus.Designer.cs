@@ -40,11 +40,11 @@ namespace CyraVo.MonthCalendarPlus
             sf = new StringFormat();
             sf.LineAlignment = StringAlignment.Center;
 
-            this.CalendarSize = new Size(3, 2);
             this.calendarSpacing = 2;
             this.startMonth = new DateTime(DateTime.Now.Year, DateTime.Now.Month, 1);
             this.scrollChange = 1;
             this.boldedDates = new List<DateTime>();
+            this.CalendarSize = new Size(3, 2);
             LoadMonths();
         }
         /// <summary>
@@ -71,7 +71,7 @@ namespace CyraVo.MonthCalendarPlus
                 this.calendarSize = value;
                 this.Height = value.Height * (CALENDAR_HEIGHT + this.calendarSpacing) + TODAY_LINK_AREA_HEIGHT;
                 this.Width = value.Width * (CALENDAR_WIDTH + this.calendarSpacing) - this.calendarSpacing;
-                ReplaceButtons();
+                LoadMonths();
             }
         }
         /// <summary>
@@ -152,6 +152,8 @@ namespace CyraVo.MonthCalendarPlus
         /// </summary>
         private void LoadMonths()
         {
+            foreach (MonthCalendarPlusBase cal in this.calendars)
+                cal.Dispose();
             this.calendars.Clear();
             this.Controls.Clear();
             AddButtons();
@@ -322,6 +324,11 @@ namespace CyraVo.MonthCalendarPlus
         {
             if (disposing && (components != null))
                 components.Dispose();
+            if (disposing)
+            {
+                datesFont.Dispose();
+                sf.Dispose();
+            }
             base.Dispose(disposing);
         }
 
