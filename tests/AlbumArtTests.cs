@@ -1,4 +1,5 @@
 using System;
+using System.ComponentModel;
 using System.Drawing;
 using System.IO;
 using System.Reflection;
@@ -22,8 +23,20 @@ namespace OnlineRadioTuner.Tests
                 cover.SetPixel(3, 2, Color.Red);
                 cover.Save(Path.Combine(dir, "cover.png"));
             }
-            File.WriteAllText(Path.Combine(dir, "catalogue.txt"), "Other Band|http://shop.example/item/0|cover.png|Intro\nSome Artist|http://shop.example/item/1|cover.png|Intro;The Long Song (Live)\n");
+            File.WriteAllText(Path.Combine(dir, "catalogue.txt"), "Other Band|http://shop.example/item/0|cover.png|Intro\nSome Artist|http://shop.example/item/1|cover.png|Intro;The Long Song (Live)\nBrand New Band|http://shop.example/item/2|cover.png|Intro\nBad Cover|http://shop.example/item/3|catalogue.txt|Intro\n");
             return "catalogue=" + Path.Combine(dir, "catalogue.txt");
+        }
+
+        /// <summary>A 160 x 160 image file of one colour, for NotFoundImagePath.</summary>
+        private static string Plain(Color color)
+        {
+            string file = Path.Combine(StandInServer.NewDataFolder(), "plain.png");
+            using (Bitmap plain = new Bitmap(160, 160))
+            {
+                using (Graphics g = Graphics.FromImage(plain)) g.Clear(color);
+                plain.Save(file);
+            }
+            return file;
         }
 
         private static void UseService(StandInServer server)
@@ -34,6 +47,12 @@ namespace OnlineRadioTuner.Tests
         private static AmazonHandler HandlerOf(UCAmazon control)
         {
             return (AmazonHandler)typeof(UCAmazon).GetField("amazH", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(control);
+        }
+
+        /// <summary>Ends the search loop of a control that searched nothing: it would hold a pool thread for good.</summary>
+        private static void StopLoop(UCAmazon control)
+        {
+            ((BackgroundWorker)typeof(UCAmazon).GetField("bgWorker", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(control)).CancelAsync();
         }
 
         /// <summary>The reply comes back through the control's thread, as in the program's window.</summary>
@@ -120,6 +139,69 @@ namespace OnlineRadioTuner.Tests
         public void ArtistIsCleanedBeforeItIsSent()
         {
             Assert.Equal("Ok", Search("Some_Artist feat. Other [Remix] (Live)", "The Long Song").Status);
+        }
+
+        [Fact]
+        public void AWordEndingInAndIsNotCut()
+        {
+            Assert.Equal("Ok", Search("Brand New Band", "Intro").Status);
+            Assert.Equal("Not found", Search("Some Artist", "Sand Dunes").Status);
+        }
+
+        [Fact]
+        public void CoverThatIsNotAnImageGivesNotFoundWithDefaultUrl()
+        {
+            AZSearchResultEventArgs result = Search("Bad Cover", "Intro");
+            Assert.False(result.Found);
+            Assert.Equal(new AmazonHandler().DefaultUrl, result.Url);
+        }
+
+        [Fact]
+        public void ReflectionSetAfterConstructionShowsUnderTheCover()
+        {
+            string cover = Plain(Color.Red);
+            UiThread.Run(() =>
+            {
+                using (UCAmazon control = new UCAmazon())
+                using (Bitmap shot = new Bitmap(160, 200))
+                {
+                    StopLoop(control);
+                    control.DrawReflection = true;
+                    control.NotFoundImagePath = cover;
+                    // Each paint moves the fade on; then the cover stands with its reflection.
+                    for (int i = 0; i < 40; i++) control.DrawToBitmap(shot, new Rectangle(0, 0, 160, 200));
+                    Assert.Equal(Color.Red.ToArgb(), shot.GetPixel(80, 170).ToArgb());
+                }
+            });
+        }
+
+        [Fact]
+        public void FadeToAClearPlaceholderDoesNotLeaveTheOldCoverOnScreen()
+        {
+            string[] covers = { Plain(Color.Red), Plain(Color.Blue), Plain(Color.Transparent) };
+            Color seen = Color.Empty;
+            UiThread.Run(() =>
+            {
+                using (Form form = new Form())
+                {
+                    UCAmazon control = new UCAmazon();
+                    StopLoop(control);
+                    form.Controls.Add(control);
+                    form.Show();
+                    // Three placeholders in turn: the clear one comes with a fade up over the blue.
+                    foreach (string cover in covers)
+                    {
+                        control.NotFoundImagePath = cover;
+                        for (int i = 0; i < 80; i++) { Application.DoEvents(); Thread.Sleep(50); }
+                    }
+                    using (Bitmap shot = new Bitmap(1, 1))
+                    {
+                        using (Graphics g = Graphics.FromImage(shot)) g.CopyFromScreen(control.PointToScreen(new Point(80, 80)), Point.Empty, new Size(1, 1));
+                        seen = shot.GetPixel(0, 0);
+                    }
+                }
+            });
+            Assert.NotEqual(Color.Blue.ToArgb(), seen.ToArgb());
         }
     }
 }

@@ -195,7 +195,7 @@ namespace CyraVo.AmazonControl
             // Worked example: "Artist_Name feat. Other (Live)" becomes "artist name feat. other "
             // and then "artist name" after this cut and the trim.
             if ((searchString.IndexOf("feat.") >= 0)) searchString = searchString.Substring(0, searchString.IndexOf("feat."));
-            if ((searchString.IndexOf("and ") >= 0)) searchString = searchString.Substring(0, searchString.IndexOf("and "));
+            if ((searchString.IndexOf(" and ") >= 0)) searchString = searchString.Substring(0, searchString.IndexOf(" and "));
             if ((searchString.IndexOf(" f ") >= 0)) searchString = searchString.Substring(0, searchString.IndexOf(" f "));
             if ((searchString.IndexOf(@"/") >= 0)) searchString = searchString.Substring(0, searchString.IndexOf(@"/"));
             searchString = searchString.Trim();
@@ -217,7 +217,7 @@ namespace CyraVo.AmazonControl
                 args.Status = NOTFOUNDSTRING;
                 args.Found = Found;
                 args.Url = DefaultUrl;
-                ResultChangedEvent(this, args);
+                OnResultChangedEvent(args);
                 return;
             }
 
@@ -241,7 +241,7 @@ namespace CyraVo.AmazonControl
                         args.Status = OKSTRING;
                         args.Found = Found;
                         args.Url = new Uri(ItemFound.DetailPageURL.ToString());
-                        ResultChangedEvent(this, args);
+                        OnResultChangedEvent(args);
                     }
                 }
                 catch (WebException ex)
@@ -252,7 +252,12 @@ namespace CyraVo.AmazonControl
                     args.Status = CONNECTERRSTRING + " " + ex.Message;
                     args.Found = false;
                     args.Url = DefaultUrl;
-                    ResultChangedEvent(this, args);
+                    OnResultChangedEvent(args);
+                }
+                catch (ArgumentException)
+                {
+                    // Data that does not decode as an image gets the not-found result.
+                    ShowResult(false, null);
                 }
             }
             else
@@ -261,7 +266,7 @@ namespace CyraVo.AmazonControl
                 args.Status = NOTFOUNDSTRING;
                 args.Found = false;
                 args.Url = DefaultUrl;
-                ResultChangedEvent(this, args);
+                OnResultChangedEvent(args);
             }
         }
 
@@ -396,7 +401,6 @@ namespace CyraVo.AmazonControl
                 info.Info = @"[AmazonHandler][amazonService_ItemSearchCompleted]: " + ItemsArray[0].Request.Errors[0].Message;
                 OnLogChangedEvent(info);
                 Exit = true; //Exits loop in server thread
-                ShowResult(false, null);
                 return;
             }
   
@@ -450,7 +454,7 @@ namespace CyraVo.AmazonControl
             // sides are compared in the same form.
             CleanUp(ref Track);
 
-            foreach (Item i in Results)
+            foreach (Item i in Results ?? new Item[0])
             {
                 // Items without a track listing cannot match and are skipped.
                 if (i.Tracks == null)

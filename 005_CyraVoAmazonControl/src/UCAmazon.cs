@@ -79,7 +79,12 @@ namespace CyraVo.AmazonControl
         public bool DrawReflection
         {
             get { return _DrawReflection; }
-            set { _DrawReflection = value; }
+            set
+            {
+                _DrawReflection = value;
+                // The constructor sizes the control before this can be set.
+                if (value) this.Size = this.MinimumSize = this.MaximumSize = new Size(160, 200);
+            }
         }
 
         [Category("Album Art")]
@@ -116,7 +121,8 @@ namespace CyraVo.AmazonControl
 
                             if (File.Exists(assemblyInfo.Directory + "\\" + _NotFoundImagePath))
                             {
-                                this.SelectNewImage(new Bitmap(assemblyInfo.Directory + "\\" + _NotFoundImagePath));
+                                _NotFoundImagePath = assemblyInfo.Directory + "\\" + _NotFoundImagePath;
+                                this.SelectNewImage(new Bitmap(_NotFoundImagePath));
                             }
                         }
 
@@ -260,10 +266,12 @@ namespace CyraVo.AmazonControl
             this.DoNewImage = true;
             if (this.fadeUp)
             {
+                bmpFade.Dispose();
                 bmpFade = NewImage;
             }
             else
             {
+                bmpBack.Dispose();
                 bmpBack = NewImage;
             }
         }
@@ -469,9 +477,8 @@ namespace CyraVo.AmazonControl
                     {
                         if (this._DrawReflection)
                         {
-                            Bitmap bitmap = GenerateProcentBar(bmpBack, this.ClientSize.Width, this.ClientSize.Height, 0.0f, 100f, this.BackColor);
-
-                            g.DrawImage(bitmap, 0, 0);
+                            using (Bitmap bitmap = GenerateProcentBar(bmpBack, this.ClientSize.Width, this.ClientSize.Height, 0.0f, 100f, this.BackColor))
+                                g.DrawImage(bitmap, 0, 0);
                         }
                         else
                         {
@@ -486,9 +493,8 @@ namespace CyraVo.AmazonControl
                     {
                         if (this._DrawReflection)
                         {
-                            Bitmap bitmap = GenerateProcentBar(bmpFade, this.ClientSize.Width, this.ClientSize.Height, 0.0f, 100f, this.BackColor);
-
-                            g.DrawImage(bitmap, 0, 0);
+                            using (Bitmap bitmap = GenerateProcentBar(bmpFade, this.ClientSize.Width, this.ClientSize.Height, 0.0f, 100f, this.BackColor))
+                                g.DrawImage(bitmap, 0, 0);
                         }
                         else
                         {
@@ -516,6 +522,9 @@ namespace CyraVo.AmazonControl
                 fadeUp = true;
                 DoNewImage = false;
             }
+            // The blend shows the slot underneath through a clear image, so an ended fade is
+            // painted once more as the still image.
+            if (!DoNewImage) this.Invalidate();
         }
 
         /// <summary>
@@ -549,6 +558,7 @@ namespace CyraVo.AmazonControl
             graphics.DrawImage(bmp, 0, 0); 
             graphics.Dispose(); 
             image.Dispose(); 
+            imgAttributes.Dispose();
             return bitmap;
         }
 
