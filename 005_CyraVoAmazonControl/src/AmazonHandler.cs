@@ -179,7 +179,7 @@ namespace CyraVo.AmazonControl
         /// <param name="searchString">The search string.</param>
         private static void CleanUp(ref string searchString)
         {
-            // Lower-casing comes first so the later "feat." and "and " cuts match regardless of
+            // Lower-casing comes first so the later "feat." and " and " cuts match regardless of
             // case.
             searchString = searchString.ToLower(CultureInfo.CurrentCulture);
             searchString = searchString.Replace(((char)96), (char)39);      //Replace backtick with single quote
