@@ -217,7 +217,7 @@ namespace OnlineRadioTuner.Tests
             string root = Path.GetDirectoryName(typeof(StandInServer).Assembly.Location);
             while (!File.Exists(Path.Combine(root, "OnlineRadioTuner.sln"))) root = Path.GetDirectoryName(root);
             string config = Path.Combine(dir, "OnlineRadioTuner.exe.config");
-            File.Copy(Path.Combine(root, "003_OnlineRadioTuner", "app.config"), config);
+            File.Copy(Path.Combine(root, "OnlineRadioTuner", "app.config"), config);
             InstallerHandler installer = new InstallerHandler();
             // Set as the setup passes them: Mono's InstallContext keeps the "/" of "/Key=value" in the key and turns "1" into "true".
             installer.Context = new InstallContext();
