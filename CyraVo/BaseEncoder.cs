@@ -347,13 +347,13 @@ namespace CyraVo
 		/// runtime serialization.
 		/// </summary>
 		[OnDeserialized()]
-		private void OnDeserializedTest(StreamingContext context) { this.SelectMe = false;}
+		private void OnDeserialized(StreamingContext context) { this.SelectMe = false;}
 
 		[OnDeserializing()]
-		private void OnDeserializingTest(StreamingContext context) { this.SelectMe = false;}
+		private void OnDeserializing(StreamingContext context) { this.SelectMe = false;}
 
 		[OnSerialized()]
-		private void OnSerializedTest(StreamingContext context) { this.SelectMe = false;}
+		private void OnSerialized(StreamingContext context) { this.SelectMe = false;}
 
 		#region IBaseEncoder Members
 

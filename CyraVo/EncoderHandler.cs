@@ -175,14 +175,14 @@ namespace CyraVo
 			get{ return (BaseEncoder) encArray[index]; }
 		}
 
-		public BaseEncoder this[string index]
+		public BaseEncoder this[string name]
 		{
 			get{ 
 				// Linear search that returns the first match, so with duplicate names later
 				// profiles cannot be reached by name.
 				foreach(BaseEncoder recPro in this.encArray)
 				{
-					if(recPro.Name == index)
+					if(recPro.Name == name)
 						return recPro;
 				}
 				return null;

@@ -137,7 +137,7 @@ namespace CyraVo
 		public float OGG_Scale
 		{
 			get {return this._OGG_Scale;}
-			set {this._OGG_Scale = (float) value;}
+			set {this._OGG_Scale = value;}
 		}
 
 		/// <summary>

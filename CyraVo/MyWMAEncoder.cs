@@ -88,7 +88,7 @@ namespace CyraVo
 		public int[] WMA_MultiBitrate
 		{
 			get {return this._WMA_MultiBitrate;}
-			set {this._WMA_MultiBitrate = (int[]) value;}
+			set {this._WMA_MultiBitrate = value;}
 		}
 
 		/// <summary>
