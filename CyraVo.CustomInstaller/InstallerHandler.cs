@@ -95,7 +95,7 @@ namespace CyraVo.CustomInstaller
                 string currentVersion = string.Empty;
                 if (Context.Parameters["Version"] != null)
                 {
-                    currentVersion = Context.Parameters["Version"].ToString();
+                    currentVersion = Context.Parameters["Version"];
                 }
 
                 Process.Start("http://www.product-site.example/Products/OnlineRadioTunerReleaseNotes.aspx?Version=" + currentVersion + "&Action=Install");
@@ -111,8 +111,8 @@ namespace CyraVo.CustomInstaller
             // Grant access - End
 
             // NNGEN - Start
-            string installDir = RuntimeEnvironment.GetRuntimeDirectory();
-            string ngenPath = Path.Combine(installDir, "ngen.exe");
+            string runtimeDir = RuntimeEnvironment.GetRuntimeDirectory();
+            string ngenPath = Path.Combine(runtimeDir, "ngen.exe");
 
             using (Process p = new Process())
             {
@@ -139,7 +139,7 @@ namespace CyraVo.CustomInstaller
 
                 if (Context.Parameters["Version"] != null)
                 {
-                    currentVersion = Context.Parameters["Version"].ToString();
+                    currentVersion = Context.Parameters["Version"];
                 }
 
                 Process.Start("http://www.product-site.example/Products/OnlineRadioTunerUninstalled.aspx?Version=" + currentVersion + "&Action=UnInstall");
