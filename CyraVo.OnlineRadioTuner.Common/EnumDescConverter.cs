@@ -270,7 +270,7 @@ namespace CyraVo.OnlineRadioTuner.Common
         /// <summary>
         /// Enumerated Type;
         /// </summary>
-        protected Type myVal;
+        protected Type myEnumType;
 
         #endregion
 
@@ -370,7 +370,7 @@ namespace CyraVo.OnlineRadioTuner.Common
         public EnumDescConverter(Type type) : base(type)
         {
             // The enum type passed here is used for every string lookup in the overrides below.
-            myVal = type;
+            myEnumType = type;
         }
 
         #endregion 
@@ -392,10 +392,10 @@ namespace CyraVo.OnlineRadioTuner.Common
             {
                 return GetEnumDescription((Enum)value);
             }
-            // A string is taken as a member name of myVal and mapped to its description.
+            // A string is taken as a member name of myEnumType and mapped to its description.
             if (value is string && destinationType == typeof(string))
             {
-                return GetEnumDescription(myVal, (string)value);
+                return GetEnumDescription(myEnumType, (string)value);
             }
                     // Every other pair falls back to EnumConverter's standard conversion.
                     return base.ConvertTo(context, culture, value, destinationType);
@@ -414,7 +414,7 @@ namespace CyraVo.OnlineRadioTuner.Common
             // matches.
             if (value is string)
             {
-                return GetEnumValue(myVal, (string)value);
+                return GetEnumValue(myEnumType, (string)value);
             }
             // An enum given to ConvertFrom comes back as its description string, not as an enum.
             if (value is Enum)
