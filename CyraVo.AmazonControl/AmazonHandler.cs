@@ -24,7 +24,7 @@ namespace CyraVo.AmazonControl
         private const string SubscriptionID = "YOUR_SUBSCRIPTION_ID";
         private const string AssociateTag = "YOUR_ASSOCIATE_TAG";
 
-        #region Events and architecture ommitted
+        #region Events
         /// <summary>
         /// Fires when the workerthread has fetched a search result
         /// </summary>
@@ -96,7 +96,7 @@ namespace CyraVo.AmazonControl
         }
         #endregion
 
-    #region "Properties ommitted"
+    #region Properties
         /// <summary>
         /// Gets or sets the artist we are searching for.
         /// </summary>
@@ -199,8 +199,6 @@ namespace CyraVo.AmazonControl
             if ((searchString.IndexOf(" f ") >= 0)) searchString = searchString.Substring(0, searchString.IndexOf(" f "));
             if ((searchString.IndexOf(@"/") >= 0)) searchString = searchString.Substring(0, searchString.IndexOf(@"/"));
             searchString = searchString.Trim();
-
-            searchString = searchString.Trim();
         }
 
 
@@ -301,8 +299,7 @@ namespace CyraVo.AmazonControl
 
                 try
                 {
-                    EventArgs searchEventArgs = new EventArgs();
-                    OnSearchEvent(searchEventArgs);
+                    OnSearchEvent(new EventArgs());
                     // The call returns at once, and the result is handled only in
                     // amazonService_ItemSearchCompleted; this method itself always returns null.
                     amazonService.ItemSearchAsync(itemSearchRequest);
@@ -464,7 +461,7 @@ namespace CyraVo.AmazonControl
                 {
                     for (int k = 0; k < i.Tracks[j].Track.Length; k++)
                     {
-                        string TmpTrack = i.Tracks[j].Track[k].Value.ToString();
+                        string TmpTrack = i.Tracks[j].Track[k].Value;
                         TmpTrack = TmpTrack.ToLower(CultureInfo.CurrentCulture);
                         CleanUp(ref TmpTrack);
 
