@@ -19,8 +19,8 @@ namespace CyraVo.AmazonControl
         /// <summary>
         /// Delegates to get aound CrossThreads
         /// </summary>
-        /// <param name="text">Text to set in the control</param>
-        private delegate void SetTextCallback(Uri text);
+        /// <param name="url">Address to set in the control</param>
+        private delegate void SetTextCallback(Uri url);
 
         //Cross thread events
         public event EventHandler<InfoEventArgs> ErrorChangedEvent;
@@ -413,12 +413,12 @@ namespace CyraVo.AmazonControl
         /// Results arrive from the worker thread, so the link update is posted to the UI thread
         /// when needed.
         /// </summary>
-        private void SetLinkURL(Uri text)
+        private void SetLinkURL(Uri url)
         {
             if (this.linkLabelURL.InvokeRequired)
             {
                 SetTextCallback d = new SetTextCallback(SetLinkURL);
-                this.BeginInvoke(d, new object[] { text });
+                this.BeginInvoke(d, new object[] { url });
 
             }
             else
@@ -426,7 +426,7 @@ namespace CyraVo.AmazonControl
                 this.linkLabelURL.Links.Clear();
                 // The link covers the whole label text, and the Uri is kept as LinkData for the
                 // click handlers.
-                this.linkLabelURL.Links.Add(0, this.linkLabelURL.Text.Length, text);
+                this.linkLabelURL.Links.Add(0, this.linkLabelURL.Text.Length, url);
 
             }
         }
@@ -477,7 +477,7 @@ namespace CyraVo.AmazonControl
                     {
                         if (this._DrawReflection)
                         {
-                            using (Bitmap bitmap = GenerateProcentBar(bmpBack, this.ClientSize.Width, this.ClientSize.Height, 0.0f, 100f, this.BackColor))
+                            using (Bitmap bitmap = GenerateReflection(bmpBack, this.ClientSize.Width, this.ClientSize.Height, 0.0f, 100f, this.BackColor))
                                 g.DrawImage(bitmap, 0, 0);
                         }
                         else
@@ -493,7 +493,7 @@ namespace CyraVo.AmazonControl
                     {
                         if (this._DrawReflection)
                         {
-                            using (Bitmap bitmap = GenerateProcentBar(bmpFade, this.ClientSize.Width, this.ClientSize.Height, 0.0f, 100f, this.BackColor))
+                            using (Bitmap bitmap = GenerateReflection(bmpFade, this.ClientSize.Width, this.ClientSize.Height, 0.0f, 100f, this.BackColor))
                                 g.DrawImage(bitmap, 0, 0);
                         }
                         else
@@ -531,7 +531,7 @@ namespace CyraVo.AmazonControl
         /// Builds a client-sized bitmap filled with bgColor, holding the cover and a mirrored,
         /// faded copy below it. mirrorOpacity is a percentage; 100 gives full alpha.
         /// </summary>
-        private Bitmap GenerateProcentBar(Bitmap bmp, int width, int height, float procent, float mirrorOpacity, Color bgColor)
+        private Bitmap GenerateReflection(Bitmap bmp, int width, int height, float procent, float mirrorOpacity, Color bgColor)
         { 
             Bitmap bitmap = new Bitmap(width, height); 
             Graphics graphics = Graphics.FromImage(bitmap);
