@@ -54,15 +54,15 @@ namespace OnlineRadioTuner.Playlists
                     hRespCode == HttpStatusCode.SeeOther ||
                     hRespCode == HttpStatusCode.TemporaryRedirect)
                 {
-                    if (hResp.Headers["Location"].ToString().ToLower().IndexOf("http") >= 0)
+                    if (hResp.Headers["Location"].ToLower().IndexOf("http") >= 0)
                     {
                         // absolute path new url
-                        hReq = WebRequest.Create(new Uri(hResp.Headers["Location"].ToString())) as HttpWebRequest;
+                        hReq = WebRequest.Create(new Uri(hResp.Headers["Location"])) as HttpWebRequest;
                     }
                     else
                     {
                         // relative path, so we need to bolt on the hostname of the original URL
-                        String hNewUrl = new Uri(hResp.ResponseUri, hResp.Headers["Location"].ToString()).AbsoluteUri;
+                        String hNewUrl = new Uri(hResp.ResponseUri, hResp.Headers["Location"]).AbsoluteUri;
                         hReq = WebRequest.Create(new Uri(hNewUrl)) as HttpWebRequest;
                     }
 
@@ -229,26 +229,25 @@ namespace OnlineRadioTuner.Playlists
                 {
                     foreach (HtmlAgilityPack.HtmlNode node in nodes)
                     {
-                        System.Collections.Generic.IEnumerable<HtmlAgilityPack.HtmlNode> node2 = node.SelectNodes("ref");
-                        if (node2 == null)
+                        System.Collections.Generic.IEnumerable<HtmlAgilityPack.HtmlNode> refNodes = node.SelectNodes("ref");
+                        if (refNodes == null)
                         {
                             // The fallback ".//ref" path gathers the ref elements nested deeper
                             // in this entry.
-                            node2 = node.SelectNodes(".//ref");
+                            refNodes = node.SelectNodes(".//ref");
                         }
-                        if (node2 != null)
+                        if (refNodes != null)
                         {
-                            foreach (HtmlAgilityPack.HtmlNode node3 in node2)
+                            foreach (HtmlAgilityPack.HtmlNode refNode in refNodes)
                             {
-                                fileName = node3.Attributes["href"].Value.ToString();
+                                fileName = refNode.Attributes["href"].Value;
                                 if (fileName.Length > 0)
                                 {
                                     // Both the name and the address of the item are the href
                                     // value.
                                     PlayListItem item = new PlayListItem(fileName, fileName, String.Empty);
                                     item.Type = PlayListItem.PlayListItemType.Audio;
-                                    var descrip = string.Empty;
-                                    item.Description = descrip;
+                                    item.Description = string.Empty;
                                     playlist.Add(item);
                                 }
                             }
