@@ -229,9 +229,9 @@ namespace CyraVo.Scheduling
                 case RecurrenceType.Yearly:
                     // Enum names here, too, round-trip through Enum.Parse when the pattern is
                     // created.
-                    foreach (string Month in Enum.GetNames(typeof(Month)))
+                    foreach (string month in Enum.GetNames(typeof(Month)))
                     {
-                        this.ons.Items.Add(Month);
+                        this.ons.Items.Add(month);
                     }
 
                     break;
@@ -252,7 +252,7 @@ namespace CyraVo.Scheduling
 
             if (this.cUseEndTime.Checked)
             {
-                recPattern.EndTime = TimeSpan.Parse(this.mEndTime.Text.ToString());
+                recPattern.EndTime = TimeSpan.Parse(this.mEndTime.Text);
                 recPattern.UseEndTime = true;
             }
             else
