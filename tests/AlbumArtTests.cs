@@ -104,13 +104,13 @@ namespace OnlineRadioTuner.Tests
         public void SearchAfterAFailedOneRunsAndTheLoopIsNotLeftBusy()
         {
             AZSearchResultEventArgs result = null;
-            bool busy = false;
+            bool busy = false, idle = false;
             UiThread.Run(() =>
             {
                 // As the main window hosts it: the control inside its tool-strip item.
                 using (ToolStripAC strip = new ToolStripAC())
                 {
-                    strip.LogChangedEvent += (s, e) => { if (e.Info.Contains("busy")) busy = true; };
+                    strip.LogChangedEvent += (s, e) => { if (idle && e.Info.Contains("busy")) busy = true; };
                     ManualResetEvent done = new ManualResetEvent(false);
                     HandlerOf(strip.AmazonControl).ResultChangedEvent += (s, e) => { result = e; done.Set(); };
                     Action<string[]> search = options =>
@@ -126,8 +126,11 @@ namespace OnlineRadioTuner.Tests
                     // Without catalogue= the server does not serve the album-art part: the call fails.
                     search(new string[0]);
                     Assert.Equal("Not found", result.Status);
-                    // The worker's loop passes twice while no search is asked for.
+                    // The worker's loop passes twice while no search is asked for; only then does
+                    // a busy report mean the failed search left it busy.
+                    idle = true;
                     for (int i = 0; i < 60; i++) { Application.DoEvents(); Thread.Sleep(50); }
+                    idle = false;
                     search(new[] { Catalogue() });
                 }
             });
